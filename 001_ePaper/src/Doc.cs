@@ -6,7 +6,7 @@ using System.Data.SqlClient;
 using System.Drawing.Imaging;
 using System.Timers;
 using System.Web;
-using ePaper; using MessageBoxExLib;
+using ePaper; using Utils.MessageBoxExLib;
 
 
 
