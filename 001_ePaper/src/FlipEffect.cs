@@ -1,4 +1,3 @@
-using AGLPDFServiceWraper;
 using System;
 using System.Collections;
 using System.Configuration;
@@ -356,7 +355,7 @@ namespace ePaper
         /// <returns></returns>
         override protected string getConvertCommand()
         {
-            return clsFolderSettings.PDF2SWFFilePath.ToString();
+            return clsFolderSettings.PDF2SWFFilePath.ToString().Replace('\\', Path.DirectorySeparatorChar);
         }
 
         /// <summary>

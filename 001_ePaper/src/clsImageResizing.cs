@@ -55,13 +55,13 @@ namespace ePaper
                     {
                         // Progress gets the zero-based index before that page is processed.
                         resizeProgress.DynamicInvoke(i);
-                        var oImg = Image.FromFile(this.ImageFiles[i].ToString());
+                        var oImg = Image.FromFile(this.ImageFiles[i].ToString().Replace('\\', Path.DirectorySeparatorChar));
                         oImg = this.Resize(oImg, nMinPageHeight, nMinPageWidth);
                         // Keeps the source file name but always encodes as JPEG, whatever the
                         // extension.
                         oImg.Save(
-                            clsFolderSettings.sResizedImagesPath.ToString() + "\\"
-                            + Path.GetFileName(this.ImageFiles[i].ToString()),
+                            (clsFolderSettings.sResizedImagesPath.ToString() + "\\"
+                            + Path.GetFileName(this.ImageFiles[i].ToString())).Replace('\\', Path.DirectorySeparatorChar),
                             ImageFormat.Jpeg);
                         oImg.Dispose();
                     }

@@ -50,11 +50,11 @@ namespace ePaper
                 }
 
                 filename = Path.GetFileName(files[i].ToString());
-                img = Image.FromFile(files[i].ToString());
+                img = Image.FromFile(files[i].ToString().Replace('\\', Path.DirectorySeparatorChar));
                 img = this.Apply(img);            
                 // Saved elsewhere because Image.FromFile keeps the source file locked until the
                 // image is disposed.
-                img.Save(clsFolderSettings.sDemoImagesPath.ToString() + "\\" + filename, ImageFormat.Jpeg);
+                img.Save((clsFolderSettings.sDemoImagesPath.ToString() + "\\" + filename).Replace('\\', Path.DirectorySeparatorChar), ImageFormat.Jpeg);
                 img.Dispose();
             }
             try

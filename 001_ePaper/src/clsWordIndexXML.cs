@@ -6,7 +6,6 @@ using System.Collections;
 using System.Text.RegularExpressions;
 using System.Data;
 using AGLPDFServiceLib;
-using AGLPDFServiceWraper;
 
 namespace ePaper
 {
@@ -75,7 +74,7 @@ namespace ePaper
                     // Keys are page numbers; calling this twice on one instance throws on
                     // duplicate keys unless the table was cleared.
                     sPageTexts.Add(i + 1, oPage.getText());
-                    System.Runtime.InteropServices.Marshal.FinalReleaseComObject(oPage);
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(oPage)) System.Runtime.InteropServices.Marshal.FinalReleaseComObject(oPage);
                 }
                 else
                 {
@@ -83,7 +82,7 @@ namespace ePaper
                 }
             }
             oDoc.closeDocument();
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(oDoc);
+            if (System.Runtime.InteropServices.Marshal.IsComObject(oDoc)) System.Runtime.InteropServices.Marshal.ReleaseComObject(oDoc);
             oDoc = null;
             if (!USER_Intrupted)
             {

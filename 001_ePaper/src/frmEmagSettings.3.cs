@@ -6,7 +6,6 @@ using System.IO;
 using System.Text.RegularExpressions;
 using DigitalFlip.Core;
 using AGLPDFServiceLib;
-using AGLPDFServiceWraper;
 using System.Resources;
 using ePaper.Class;
 using Utils.MessageBoxExLib;
@@ -332,7 +331,7 @@ namespace ePaper
                     finally
                     {
                         // The COM document is released even when opening or converting it fails.
-                        System.Runtime.InteropServices.Marshal.ReleaseComObject(oDocument);
+                        if (System.Runtime.InteropServices.Marshal.IsComObject(oDocument)) System.Runtime.InteropServices.Marshal.ReleaseComObject(oDocument);
                     }
                 }
         }

@@ -162,7 +162,7 @@ namespace ePaper
             {
                 // The COM document is released in finally, so it also runs on the early return for
                 // a short PDF and after an exception.
-                Marshal.ReleaseComObject(oAGLDocument);
+                if (Marshal.IsComObject(oAGLDocument)) Marshal.ReleaseComObject(oAGLDocument);
             }
             return status;
         }

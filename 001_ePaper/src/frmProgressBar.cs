@@ -104,7 +104,7 @@ namespace ePaper
             bool openPDF = false;
 
             bool isValidPath = false;
-            AGLPDFServiceWraper.AGLPDFDocument oAGLPDFDoc = new AGLPDFServiceWraper.AGLPDFDocumentClass();
+            AGLPDFServiceLib.AGLPDFDocument oAGLPDFDoc = new AGLPDFServiceLib.AGLPDFDocumentClass();
             try
             {
                 isValidPath = clsUtility.IsValidPath(sFilePath);
@@ -139,7 +139,7 @@ namespace ePaper
             finally
             {
                 // Runs even when opening fails, so the COM document is always released.
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(oAGLPDFDoc);
+                if (System.Runtime.InteropServices.Marshal.IsComObject(oAGLPDFDoc)) System.Runtime.InteropServices.Marshal.ReleaseComObject(oAGLPDFDoc);
             }
             return openPDF;
         }
