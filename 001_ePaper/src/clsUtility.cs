@@ -113,12 +113,12 @@ namespace ePaper
         public static bool IsValidPath(string path)
         {
 
-            // Accepts only absolute paths that start with a drive letter or a backslash. Each
+            // Accepts absolute paths that start with a drive letter or a backslash. Each
             // later segment is a backslash, then one non-backslash character, then characters
             // other than / : * ? < > " |. "C:\Docs\a.pdf" and "C:\" match. "a.pdf", "C:" and
-            // "C:\Docs\" do not.
+            // "C:\Docs\" do not. Where the separator is "/", a path rooted at "/" passes too.
             System.Text.RegularExpressions.Regex rgx = new System.Text.RegularExpressions.Regex("^(([a-zA-Z]\\:)|(\\\\))(\\\\{1}|((\\\\{1})[^\\\\]([^/:*?<>\"|]*))+)$");
-            return rgx.IsMatch(path);
+            return rgx.IsMatch(path) || (Path.DirectorySeparatorChar == '/' && path.StartsWith("/"));
         }
 
         public static void CheckFilePermission(string pathFile)

@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using System.Drawing;
-using ePaper.clsClasses;
 using System.Web;
-using ePaper.Language;
 using System.Security.Cryptography;
 using System.Net.Mail;
 

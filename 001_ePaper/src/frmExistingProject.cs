@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using clsUserControllLibrary;
-using quavelin.FlippingBook.Types;
 
 namespace ePaper
 {
@@ -54,7 +52,7 @@ namespace ePaper
 
             objFormMain.oAppSettings.ProjectSaved = false;
 
-            frmOutput objfrmOutPut = new frmOutput();
+            frmEditSave objfrmOutPut = new frmEditSave();
             objfrmOutPut.MdiParent = MdiParent;
             objfrmOutPut.Show();
         }

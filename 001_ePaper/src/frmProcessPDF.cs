@@ -368,7 +368,7 @@ namespace ePaper
                 }
 
             }
-            objFrmMain.currentDocument.ChangeDocSettings(DOCID, (new FileInfo(sFilePath)).Name, (new FileInfo(sFilePath)).Length, maxPageHeight, maxPageWidth, nNumberOfPages, nlistPage, nlist, "NorthwindPress", "NWP", this.sTitle, 1, Convert.ToInt16(objFrmMain.oAppSettings.CurrentImageResolution));
+            objFrmMain.currentDocument.ChangeDocSettings(DOCID, (new FileInfo(sFilePath)).Name, (new FileInfo(sFilePath)).Length, maxPageHeight, maxPageWidth, nNumberOfPages, nlistPage, nlist, "NorthwindPress", "NWP", this.sTitle, 1, Convert.ToInt16(objFrmMain.oAppSettings.NewImageResolution));
             objFrmMain.currentDocument.intializeSkinSettings();
             // The page list is emptied only after the XML and the document settings have taken
             // their sizes from it. Nothing later in this flow reads it.

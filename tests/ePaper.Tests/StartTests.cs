@@ -1,5 +1,6 @@
 using ePaper;
 using ePaper.Class;
+using System.Windows.Forms;
 using Xunit;
 
 namespace ePaper.Tests
@@ -16,6 +17,20 @@ namespace ePaper.Tests
                 Assert.NotNull(oMain.currentDocument);
                 Assert.NotNull(oMain.oAppSettings);
             }
+        }
+
+        [Fact]
+        public void FormProcessingFindsAndClosesAnOpenForm()
+        {
+            frmMain oMain = Ui.ShowMain();
+            clsFormProcessing oForms = new clsFormProcessing();
+            Assert.True(oForms.ShowForm("frmWelcome"));
+            Assert.False(oForms.ShowForm("frmEmagSettings"));
+            oForms.closeForm("frmWelcome");
+            Application.DoEvents();
+            Assert.False(oForms.ShowForm("frmWelcome"));
+            Assert.Null(Ui.Child<frmWelcome>(oMain));
+            oMain.Close();
         }
 
         [Fact]
