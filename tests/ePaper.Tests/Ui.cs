@@ -13,6 +13,8 @@ namespace ePaper.Tests
     {
         public static frmMain ShowMain()
         {
+            foreach (Form oOpen in Application.OpenForms.Cast<Form>().ToArray())
+                oOpen.Dispose();
             frmMain oMain = new frmMain();
             oMain.Show();
             Pump(() => oMain.MdiChildren.Length > 0, 10);
@@ -36,6 +38,30 @@ namespace ePaper.Tests
         public static Form Dialog(string sCaption)
         {
             return Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == sCaption);
+        }
+
+        /// <summary>
+        /// Runs an action that shows a modal box, closes the box, and returns the box's caption
+        /// (null when none was shown).
+        /// </summary>
+        public static string CloseModal(Action oAction)
+        {
+            string sCaption = null;
+            System.Windows.Forms.Timer oTimer = new System.Windows.Forms.Timer();
+            oTimer.Interval = 100;
+            oTimer.Tick += delegate
+            {
+                Form oBox = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+                if (oBox != null)
+                {
+                    sCaption = oBox.Text;
+                    oBox.Close();
+                }
+            };
+            oTimer.Start();
+            oAction();
+            oTimer.Dispose();
+            return sCaption;
         }
 
         public static void Pump(Func<bool> bDone, int nSeconds)
