@@ -39,7 +39,7 @@ namespace ePaper
         protected override void OnDoWork(DoWorkEventArgs e)
         {
             FtpSettings oSettings = (FtpSettings)e.Argument;
-            string sSource = oSettings.SourceFolder.TrimEnd('\\', '/');
+            string sSource = oSettings.SourceFolder.Replace('\\', Path.DirectorySeparatorChar).TrimEnd(Path.DirectorySeparatorChar);
             string sFolder = (oSettings.TargetFolder ?? "").Trim('/');
             string sRoot = "ftp://" + oSettings.Host + ":" + oSettings.Port + "/" + (sFolder.Length > 0 ? sFolder + "/" : "") + Path.GetFileName(sSource);
             string[] sFiles = Directory.GetFiles(sSource, "*", SearchOption.AllDirectories);

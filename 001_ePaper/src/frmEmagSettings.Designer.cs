@@ -265,7 +265,7 @@ namespace ePaper
             this.tabControleMagSettings.Controls.Add(this.Settings_ViewerSettings_tabPreview);
             this.tabControleMagSettings.Location = new System.Drawing.Point(8, 8);
             this.tabControleMagSettings.Name = "tabControleMagSettings";
-            this.tabControleMagSettings.Size = new System.Drawing.Size(984, 560);
+            this.tabControleMagSettings.Size = new System.Drawing.Size(940, 560);
             this.tabControleMagSettings.TabIndex = 0;
             this.tabControleMagSettings.SelectedIndexChanged += new System.EventHandler(this.tabControleMagSettings_SelectedIndexChanged);
             // 
@@ -286,7 +286,7 @@ namespace ePaper
             this.tabGenerealSettings.Controls.Add(this.panel4);
             this.tabGenerealSettings.Location = new System.Drawing.Point(4, 22);
             this.tabGenerealSettings.Name = "tabGenerealSettings";
-            this.tabGenerealSettings.Size = new System.Drawing.Size(976, 534);
+            this.tabGenerealSettings.Size = new System.Drawing.Size(932, 534);
             this.tabGenerealSettings.TabIndex = 0;
             this.tabGenerealSettings.Text = "General Settings";
             this.tabGenerealSettings.UseVisualStyleBackColor = true;
@@ -299,7 +299,7 @@ namespace ePaper
             this.tabSkin.Controls.Add(this.panel2);
             this.tabSkin.Location = new System.Drawing.Point(4, 22);
             this.tabSkin.Name = "tabSkin";
-            this.tabSkin.Size = new System.Drawing.Size(976, 534);
+            this.tabSkin.Size = new System.Drawing.Size(932, 534);
             this.tabSkin.TabIndex = 1;
             this.tabSkin.Text = "Skin";
             this.tabSkin.UseVisualStyleBackColor = true;
@@ -310,7 +310,7 @@ namespace ePaper
             this.tabLinks.Controls.Add(this.panel1);
             this.tabLinks.Location = new System.Drawing.Point(4, 22);
             this.tabLinks.Name = "tabLinks";
-            this.tabLinks.Size = new System.Drawing.Size(976, 534);
+            this.tabLinks.Size = new System.Drawing.Size(932, 534);
             this.tabLinks.TabIndex = 2;
             this.tabLinks.Text = "Links";
             this.tabLinks.UseVisualStyleBackColor = true;
@@ -320,7 +320,7 @@ namespace ePaper
             this.tabMenus.Controls.Add(this.tabFeatures);
             this.tabMenus.Location = new System.Drawing.Point(4, 22);
             this.tabMenus.Name = "tabMenus";
-            this.tabMenus.Size = new System.Drawing.Size(976, 534);
+            this.tabMenus.Size = new System.Drawing.Size(932, 534);
             this.tabMenus.TabIndex = 3;
             this.tabMenus.Text = "Viewer Settings";
             this.tabMenus.UseVisualStyleBackColor = true;
@@ -332,14 +332,14 @@ namespace ePaper
             this.Settings_ViewerSettings_tabPreview.Controls.Add(this.panel6);
             this.Settings_ViewerSettings_tabPreview.Location = new System.Drawing.Point(4, 22);
             this.Settings_ViewerSettings_tabPreview.Name = "Settings_ViewerSettings_tabPreview";
-            this.Settings_ViewerSettings_tabPreview.Size = new System.Drawing.Size(976, 534);
+            this.Settings_ViewerSettings_tabPreview.Size = new System.Drawing.Size(932, 534);
             this.Settings_ViewerSettings_tabPreview.TabIndex = 4;
             this.Settings_ViewerSettings_tabPreview.Text = "Preview";
             this.Settings_ViewerSettings_tabPreview.UseVisualStyleBackColor = true;
             // 
             // Settings_btnBack
             // 
-            this.Settings_btnBack.Location = new System.Drawing.Point(836, 576);
+            this.Settings_btnBack.Location = new System.Drawing.Point(792, 576);
             this.Settings_btnBack.Name = "Settings_btnBack";
             this.Settings_btnBack.Size = new System.Drawing.Size(75, 28);
             this.Settings_btnBack.TabIndex = 1;
@@ -348,7 +348,7 @@ namespace ePaper
             // 
             // Settings_btnFinish
             // 
-            this.Settings_btnFinish.Location = new System.Drawing.Point(917, 576);
+            this.Settings_btnFinish.Location = new System.Drawing.Point(873, 576);
             this.Settings_btnFinish.Name = "Settings_btnFinish";
             this.Settings_btnFinish.Size = new System.Drawing.Size(75, 28);
             this.Settings_btnFinish.TabIndex = 2;
@@ -630,7 +630,7 @@ namespace ePaper
             this.groupBox13.Controls.Add(this.Settings_GeneralSettings_lstBoxLinkGhostingTimer);
             this.groupBox13.Location = new System.Drawing.Point(6, 432);
             this.groupBox13.Name = "groupBox13";
-            this.groupBox13.Size = new System.Drawing.Size(470, 60);
+            this.groupBox13.Size = new System.Drawing.Size(230, 60);
             this.groupBox13.TabIndex = 5;
             this.groupBox13.Text = "Links";
             // 
@@ -650,7 +650,7 @@ namespace ePaper
             this.groupBox5.Controls.Add(this.Settings_ViewerSettings_chkenablePublisherLogo);
             this.groupBox5.Location = new System.Drawing.Point(482, 6);
             this.groupBox5.Name = "groupBox5";
-            this.groupBox5.Size = new System.Drawing.Size(484, 80);
+            this.groupBox5.Size = new System.Drawing.Size(440, 80);
             this.groupBox5.TabIndex = 6;
             this.groupBox5.Text = "Publisher Logo";
             // 
@@ -666,12 +666,12 @@ namespace ePaper
             // 
             this.txtPublisherLogo.Location = new System.Drawing.Point(106, 22);
             this.txtPublisherLogo.Name = "txtPublisherLogo";
-            this.txtPublisherLogo.Size = new System.Drawing.Size(280, 21);
+            this.txtPublisherLogo.Size = new System.Drawing.Size(236, 21);
             this.txtPublisherLogo.TabIndex = 1;
             // 
             // btn_BRWS_PublisherImage
             // 
-            this.btn_BRWS_PublisherImage.Location = new System.Drawing.Point(392, 22);
+            this.btn_BRWS_PublisherImage.Location = new System.Drawing.Point(348, 22);
             this.btn_BRWS_PublisherImage.Name = "btn_BRWS_PublisherImage";
             this.btn_BRWS_PublisherImage.Size = new System.Drawing.Size(75, 23);
             this.btn_BRWS_PublisherImage.TabIndex = 2;
@@ -692,7 +692,7 @@ namespace ePaper
             this.groupBox6.Controls.Add(this.txtGAaccount);
             this.groupBox6.Location = new System.Drawing.Point(482, 90);
             this.groupBox6.Name = "groupBox6";
-            this.groupBox6.Size = new System.Drawing.Size(484, 50);
+            this.groupBox6.Size = new System.Drawing.Size(440, 50);
             this.groupBox6.TabIndex = 7;
             this.groupBox6.Text = "Google Analytics";
             // 
@@ -708,7 +708,7 @@ namespace ePaper
             // 
             this.txtGAaccount.Location = new System.Drawing.Point(106, 22);
             this.txtGAaccount.Name = "txtGAaccount";
-            this.txtGAaccount.Size = new System.Drawing.Size(280, 21);
+            this.txtGAaccount.Size = new System.Drawing.Size(316, 21);
             this.txtGAaccount.TabIndex = 1;
             // 
             // groupBox16
@@ -727,7 +727,7 @@ namespace ePaper
             this.groupBox16.Controls.Add(this.rdbAdvRight);
             this.groupBox16.Location = new System.Drawing.Point(482, 144);
             this.groupBox16.Name = "groupBox16";
-            this.groupBox16.Size = new System.Drawing.Size(484, 110);
+            this.groupBox16.Size = new System.Drawing.Size(440, 135);
             this.groupBox16.TabIndex = 8;
             this.groupBox16.Text = "Advertisement";
             // 
@@ -751,7 +751,7 @@ namespace ePaper
             // 
             this.txtAdvURL.Location = new System.Drawing.Point(106, 49);
             this.txtAdvURL.Name = "txtAdvURL";
-            this.txtAdvURL.Size = new System.Drawing.Size(360, 21);
+            this.txtAdvURL.Size = new System.Drawing.Size(316, 21);
             this.txtAdvURL.TabIndex = 2;
             // 
             // lblAdvWidth
@@ -796,33 +796,33 @@ namespace ePaper
             // 
             // rdbAdvTop
             // 
-            this.rdbAdvTop.Location = new System.Drawing.Point(295, 76);
+            this.rdbAdvTop.Location = new System.Drawing.Point(10, 103);
             this.rdbAdvTop.Name = "rdbAdvTop";
-            this.rdbAdvTop.Size = new System.Drawing.Size(48, 21);
+            this.rdbAdvTop.Size = new System.Drawing.Size(60, 21);
             this.rdbAdvTop.TabIndex = 8;
             this.rdbAdvTop.Text = "Top";
             // 
             // rdbAdvBottom
             // 
-            this.rdbAdvBottom.Location = new System.Drawing.Point(349, 76);
+            this.rdbAdvBottom.Location = new System.Drawing.Point(76, 103);
             this.rdbAdvBottom.Name = "rdbAdvBottom";
-            this.rdbAdvBottom.Size = new System.Drawing.Size(62, 21);
+            this.rdbAdvBottom.Size = new System.Drawing.Size(70, 21);
             this.rdbAdvBottom.TabIndex = 9;
             this.rdbAdvBottom.Text = "Bottom";
             // 
             // rdbAdvLeft
             // 
-            this.rdbAdvLeft.Location = new System.Drawing.Point(417, 76);
+            this.rdbAdvLeft.Location = new System.Drawing.Point(152, 103);
             this.rdbAdvLeft.Name = "rdbAdvLeft";
-            this.rdbAdvLeft.Size = new System.Drawing.Size(48, 21);
+            this.rdbAdvLeft.Size = new System.Drawing.Size(60, 21);
             this.rdbAdvLeft.TabIndex = 10;
             this.rdbAdvLeft.Text = "Left";
             // 
             // rdbAdvRight
             // 
-            this.rdbAdvRight.Location = new System.Drawing.Point(471, 76);
+            this.rdbAdvRight.Location = new System.Drawing.Point(218, 103);
             this.rdbAdvRight.Name = "rdbAdvRight";
-            this.rdbAdvRight.Size = new System.Drawing.Size(55, 21);
+            this.rdbAdvRight.Size = new System.Drawing.Size(60, 21);
             this.rdbAdvRight.TabIndex = 11;
             this.rdbAdvRight.Text = "Right";
             // 
@@ -837,9 +837,9 @@ namespace ePaper
             this.groupBox17.Controls.Add(this.lblFlipperEmbedingText);
             this.groupBox17.Controls.Add(this.txtEmbedCode);
             this.groupBox17.Controls.Add(this.lblMiniFlipperNote);
-            this.groupBox17.Location = new System.Drawing.Point(482, 258);
+            this.groupBox17.Location = new System.Drawing.Point(482, 283);
             this.groupBox17.Name = "groupBox17";
-            this.groupBox17.Size = new System.Drawing.Size(484, 150);
+            this.groupBox17.Size = new System.Drawing.Size(440, 172);
             this.groupBox17.TabIndex = 9;
             this.groupBox17.Text = "Mini Flipper";
             // 
@@ -864,7 +864,7 @@ namespace ePaper
             // 
             this.txtxBaseFolder.Location = new System.Drawing.Point(106, 49);
             this.txtxBaseFolder.Name = "txtxBaseFolder";
-            this.txtxBaseFolder.Size = new System.Drawing.Size(360, 21);
+            this.txtxBaseFolder.Size = new System.Drawing.Size(316, 21);
             this.txtxBaseFolder.TabIndex = 2;
             // 
             // lblMiniFlipperLink
@@ -879,12 +879,12 @@ namespace ePaper
             // 
             this.txtMiniFliperURL.Location = new System.Drawing.Point(106, 76);
             this.txtMiniFliperURL.Name = "txtMiniFliperURL";
-            this.txtMiniFliperURL.Size = new System.Drawing.Size(280, 21);
+            this.txtMiniFliperURL.Size = new System.Drawing.Size(236, 21);
             this.txtMiniFliperURL.TabIndex = 4;
             // 
             // btnChange
             // 
-            this.btnChange.Location = new System.Drawing.Point(392, 76);
+            this.btnChange.Location = new System.Drawing.Point(348, 76);
             this.btnChange.Name = "btnChange";
             this.btnChange.Size = new System.Drawing.Size(75, 23);
             this.btnChange.TabIndex = 5;
@@ -903,7 +903,7 @@ namespace ePaper
             // 
             this.txtEmbedCode.Location = new System.Drawing.Point(106, 105);
             this.txtEmbedCode.Name = "txtEmbedCode";
-            this.txtEmbedCode.Size = new System.Drawing.Size(360, 30);
+            this.txtEmbedCode.Size = new System.Drawing.Size(316, 30);
             this.txtEmbedCode.TabIndex = 7;
             this.txtEmbedCode.Multiline = true;
             // 
@@ -911,7 +911,7 @@ namespace ePaper
             // 
             this.lblMiniFlipperNote.Location = new System.Drawing.Point(10, 141);
             this.lblMiniFlipperNote.Name = "lblMiniFlipperNote";
-            this.lblMiniFlipperNote.Size = new System.Drawing.Size(450, 30);
+            this.lblMiniFlipperNote.Size = new System.Drawing.Size(420, 30);
             this.lblMiniFlipperNote.TabIndex = 8;
             this.lblMiniFlipperNote.Text = "Note :  Copy the Above embed code, and paste it in html document , where you want to embed mini viewer";
             // 
@@ -919,9 +919,9 @@ namespace ePaper
             // 
             this.groupBox15.Controls.Add(this.ddlSkin);
             this.groupBox15.Controls.Add(this.pictureBox1);
-            this.groupBox15.Location = new System.Drawing.Point(482, 412);
+            this.groupBox15.Location = new System.Drawing.Point(242, 432);
             this.groupBox15.Name = "groupBox15";
-            this.groupBox15.Size = new System.Drawing.Size(240, 80);
+            this.groupBox15.Size = new System.Drawing.Size(234, 60);
             this.groupBox15.TabIndex = 10;
             this.groupBox15.Text = "Skin";
             // 
@@ -938,7 +938,7 @@ namespace ePaper
             // 
             this.pictureBox1.Location = new System.Drawing.Point(136, 22);
             this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.Size = new System.Drawing.Size(60, 40);
+            this.pictureBox1.Size = new System.Drawing.Size(40, 24);
             this.pictureBox1.TabIndex = 1;
             // 
             // groupBox11
@@ -947,57 +947,57 @@ namespace ePaper
             this.groupBox11.Controls.Add(this.Settings_rdbLowResolution);
             this.groupBox11.Controls.Add(this.Settings_rdbMediumResolution);
             this.groupBox11.Controls.Add(this.Settings_rdbHighResolution);
-            this.groupBox11.Location = new System.Drawing.Point(726, 412);
+            this.groupBox11.Location = new System.Drawing.Point(482, 457);
             this.groupBox11.Name = "groupBox11";
-            this.groupBox11.Size = new System.Drawing.Size(240, 80);
+            this.groupBox11.Size = new System.Drawing.Size(440, 42);
             this.groupBox11.TabIndex = 11;
             this.groupBox11.Text = "Resolution";
             // 
             // lblEditionResolution
             // 
-            this.lblEditionResolution.Location = new System.Drawing.Point(10, 22);
+            this.lblEditionResolution.Location = new System.Drawing.Point(10, 16);
             this.lblEditionResolution.Name = "lblEditionResolution";
-            this.lblEditionResolution.Size = new System.Drawing.Size(200, 21);
+            this.lblEditionResolution.Size = new System.Drawing.Size(110, 21);
             this.lblEditionResolution.TabIndex = 0;
             this.lblEditionResolution.Text = "Edition Resolution:";
             // 
             // Settings_rdbLowResolution
             // 
-            this.Settings_rdbLowResolution.Location = new System.Drawing.Point(10, 49);
+            this.Settings_rdbLowResolution.Location = new System.Drawing.Point(126, 16);
             this.Settings_rdbLowResolution.Name = "Settings_rdbLowResolution";
-            this.Settings_rdbLowResolution.Size = new System.Drawing.Size(70, 21);
+            this.Settings_rdbLowResolution.Size = new System.Drawing.Size(95, 21);
             this.Settings_rdbLowResolution.TabIndex = 1;
             this.Settings_rdbLowResolution.Text = "Low Resolution";
             // 
             // Settings_rdbMediumResolution
             // 
-            this.Settings_rdbMediumResolution.Location = new System.Drawing.Point(86, 49);
+            this.Settings_rdbMediumResolution.Location = new System.Drawing.Point(227, 16);
             this.Settings_rdbMediumResolution.Name = "Settings_rdbMediumResolution";
-            this.Settings_rdbMediumResolution.Size = new System.Drawing.Size(80, 21);
+            this.Settings_rdbMediumResolution.Size = new System.Drawing.Size(110, 21);
             this.Settings_rdbMediumResolution.TabIndex = 2;
             this.Settings_rdbMediumResolution.Text = "Medium Resolution";
             // 
             // Settings_rdbHighResolution
             // 
-            this.Settings_rdbHighResolution.Location = new System.Drawing.Point(172, 49);
+            this.Settings_rdbHighResolution.Location = new System.Drawing.Point(343, 16);
             this.Settings_rdbHighResolution.Name = "Settings_rdbHighResolution";
-            this.Settings_rdbHighResolution.Size = new System.Drawing.Size(70, 21);
+            this.Settings_rdbHighResolution.Size = new System.Drawing.Size(95, 21);
             this.Settings_rdbHighResolution.TabIndex = 3;
             this.Settings_rdbHighResolution.Text = "High Resolution";
             // 
             // panel4
             // 
             this.panel4.Controls.Add(this.WebBrowserGeneralSettings);
-            this.panel4.Location = new System.Drawing.Point(6, 496);
+            this.panel4.Location = new System.Drawing.Point(6, 502);
             this.panel4.Name = "panel4";
-            this.panel4.Size = new System.Drawing.Size(960, 34);
+            this.panel4.Size = new System.Drawing.Size(916, 28);
             this.panel4.TabIndex = 12;
             // 
             // WebBrowserGeneralSettings
             // 
             this.WebBrowserGeneralSettings.Location = new System.Drawing.Point(0, 0);
             this.WebBrowserGeneralSettings.Name = "WebBrowserGeneralSettings";
-            this.WebBrowserGeneralSettings.Size = new System.Drawing.Size(960, 34);
+            this.WebBrowserGeneralSettings.Size = new System.Drawing.Size(916, 28);
             this.WebBrowserGeneralSettings.TabIndex = 0;
             // 
             // Settings_SkinSettings_grpBoxColor
@@ -1294,7 +1294,7 @@ namespace ePaper
             this.groupBox10.Controls.Add(this.Settings_SkinSettings_lblSENote);
             this.groupBox10.Location = new System.Drawing.Point(482, 6);
             this.groupBox10.Name = "groupBox10";
-            this.groupBox10.Size = new System.Drawing.Size(484, 110);
+            this.groupBox10.Size = new System.Drawing.Size(440, 110);
             this.groupBox10.TabIndex = 2;
             this.groupBox10.Text = "Edition";
             // 
@@ -1310,7 +1310,7 @@ namespace ePaper
             // 
             this.Settings_SkinSettings_txtEditionTitle.Location = new System.Drawing.Point(106, 22);
             this.Settings_SkinSettings_txtEditionTitle.Name = "Settings_SkinSettings_txtEditionTitle";
-            this.Settings_SkinSettings_txtEditionTitle.Size = new System.Drawing.Size(360, 21);
+            this.Settings_SkinSettings_txtEditionTitle.Size = new System.Drawing.Size(316, 21);
             this.Settings_SkinSettings_txtEditionTitle.TabIndex = 1;
             // 
             // Settings_SkinSettings_chkIndexBySE
@@ -1325,7 +1325,7 @@ namespace ePaper
             // 
             this.Settings_SkinSettings_lblSENote.Location = new System.Drawing.Point(10, 76);
             this.Settings_SkinSettings_lblSENote.Name = "Settings_SkinSettings_lblSENote";
-            this.Settings_SkinSettings_lblSENote.Size = new System.Drawing.Size(450, 21);
+            this.Settings_SkinSettings_lblSENote.Size = new System.Drawing.Size(420, 21);
             this.Settings_SkinSettings_lblSENote.TabIndex = 3;
             this.Settings_SkinSettings_lblSENote.Text = "Search engines read the table of contents and page links.";
             // 
@@ -1334,14 +1334,14 @@ namespace ePaper
             this.panel2.Controls.Add(this.Settings_SkinSettings_webBrowserSkin);
             this.panel2.Location = new System.Drawing.Point(482, 120);
             this.panel2.Name = "panel2";
-            this.panel2.Size = new System.Drawing.Size(484, 410);
+            this.panel2.Size = new System.Drawing.Size(440, 410);
             this.panel2.TabIndex = 3;
             // 
             // Settings_SkinSettings_webBrowserSkin
             // 
             this.Settings_SkinSettings_webBrowserSkin.Location = new System.Drawing.Point(0, 0);
             this.Settings_SkinSettings_webBrowserSkin.Name = "Settings_SkinSettings_webBrowserSkin";
-            this.Settings_SkinSettings_webBrowserSkin.Size = new System.Drawing.Size(484, 410);
+            this.Settings_SkinSettings_webBrowserSkin.Size = new System.Drawing.Size(440, 410);
             this.Settings_SkinSettings_webBrowserSkin.TabIndex = 0;
             // 
             // Settings_TabLinks_dgvLinks
@@ -1361,14 +1361,14 @@ namespace ePaper
             this.panel1.Controls.Add(this.Settings_TabLinks_webBrwserLinks);
             this.panel1.Location = new System.Drawing.Point(512, 6);
             this.panel1.Name = "panel1";
-            this.panel1.Size = new System.Drawing.Size(454, 520);
+            this.panel1.Size = new System.Drawing.Size(410, 520);
             this.panel1.TabIndex = 1;
             // 
             // Settings_TabLinks_webBrwserLinks
             // 
             this.Settings_TabLinks_webBrwserLinks.Location = new System.Drawing.Point(0, 0);
             this.Settings_TabLinks_webBrwserLinks.Name = "Settings_TabLinks_webBrwserLinks";
-            this.Settings_TabLinks_webBrwserLinks.Size = new System.Drawing.Size(454, 520);
+            this.Settings_TabLinks_webBrwserLinks.Size = new System.Drawing.Size(410, 520);
             this.Settings_TabLinks_webBrwserLinks.TabIndex = 0;
             // 
             // tabFeatures
@@ -1378,7 +1378,7 @@ namespace ePaper
             this.tabFeatures.Controls.Add(this.Settings_ViewerSettings_tabEmailSettings);
             this.tabFeatures.Location = new System.Drawing.Point(4, 4);
             this.tabFeatures.Name = "tabFeatures";
-            this.tabFeatures.Size = new System.Drawing.Size(966, 524);
+            this.tabFeatures.Size = new System.Drawing.Size(922, 524);
             this.tabFeatures.TabIndex = 0;
             // 
             // Settings_ViewerSettings_tabFeatures
@@ -1391,7 +1391,7 @@ namespace ePaper
             this.Settings_ViewerSettings_tabFeatures.Controls.Add(this.panel3);
             this.Settings_ViewerSettings_tabFeatures.Location = new System.Drawing.Point(4, 22);
             this.Settings_ViewerSettings_tabFeatures.Name = "Settings_ViewerSettings_tabFeatures";
-            this.Settings_ViewerSettings_tabFeatures.Size = new System.Drawing.Size(958, 498);
+            this.Settings_ViewerSettings_tabFeatures.Size = new System.Drawing.Size(914, 498);
             this.Settings_ViewerSettings_tabFeatures.TabIndex = 0;
             this.Settings_ViewerSettings_tabFeatures.Text = "Features";
             this.Settings_ViewerSettings_tabFeatures.UseVisualStyleBackColor = true;
@@ -1408,7 +1408,7 @@ namespace ePaper
             this.Settings_ViewerSettings_tabAdvance.Controls.Add(this.panel5);
             this.Settings_ViewerSettings_tabAdvance.Location = new System.Drawing.Point(4, 22);
             this.Settings_ViewerSettings_tabAdvance.Name = "Settings_ViewerSettings_tabAdvance";
-            this.Settings_ViewerSettings_tabAdvance.Size = new System.Drawing.Size(958, 498);
+            this.Settings_ViewerSettings_tabAdvance.Size = new System.Drawing.Size(914, 498);
             this.Settings_ViewerSettings_tabAdvance.TabIndex = 1;
             this.Settings_ViewerSettings_tabAdvance.Text = "Advanced";
             this.Settings_ViewerSettings_tabAdvance.UseVisualStyleBackColor = true;
@@ -1428,7 +1428,7 @@ namespace ePaper
             this.Settings_ViewerSettings_tabEmailSettings.Controls.Add(this.panel7);
             this.Settings_ViewerSettings_tabEmailSettings.Location = new System.Drawing.Point(4, 22);
             this.Settings_ViewerSettings_tabEmailSettings.Name = "Settings_ViewerSettings_tabEmailSettings";
-            this.Settings_ViewerSettings_tabEmailSettings.Size = new System.Drawing.Size(958, 498);
+            this.Settings_ViewerSettings_tabEmailSettings.Size = new System.Drawing.Size(914, 498);
             this.Settings_ViewerSettings_tabEmailSettings.TabIndex = 2;
             this.Settings_ViewerSettings_tabEmailSettings.Text = "E-mail";
             this.Settings_ViewerSettings_tabEmailSettings.UseVisualStyleBackColor = true;
@@ -1800,7 +1800,7 @@ namespace ePaper
             this.groupBox14.Controls.Add(this.btnClearAllTOC);
             this.groupBox14.Location = new System.Drawing.Point(478, 150);
             this.groupBox14.Name = "groupBox14";
-            this.groupBox14.Size = new System.Drawing.Size(474, 320);
+            this.groupBox14.Size = new System.Drawing.Size(430, 320);
             this.groupBox14.TabIndex = 4;
             this.groupBox14.Text = "Table of Contents";
             // 
@@ -1857,7 +1857,7 @@ namespace ePaper
             // 
             this.dgvTOC.Location = new System.Drawing.Point(10, 76);
             this.dgvTOC.Name = "dgvTOC";
-            this.dgvTOC.Size = new System.Drawing.Size(300, 230);
+            this.dgvTOC.Size = new System.Drawing.Size(260, 230);
             this.dgvTOC.TabIndex = 6;
             this.dgvTOC.AllowUserToAddRows = false;
             this.dgvTOC.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
@@ -1869,7 +1869,7 @@ namespace ePaper
             // 
             // btnAddTOC
             // 
-            this.btnAddTOC.Location = new System.Drawing.Point(316, 76);
+            this.btnAddTOC.Location = new System.Drawing.Point(276, 76);
             this.btnAddTOC.Name = "btnAddTOC";
             this.btnAddTOC.Size = new System.Drawing.Size(70, 25);
             this.btnAddTOC.TabIndex = 7;
@@ -1878,7 +1878,7 @@ namespace ePaper
             // 
             // btnDeleteTOC
             // 
-            this.btnDeleteTOC.Location = new System.Drawing.Point(316, 138);
+            this.btnDeleteTOC.Location = new System.Drawing.Point(276, 138);
             this.btnDeleteTOC.Name = "btnDeleteTOC";
             this.btnDeleteTOC.Size = new System.Drawing.Size(70, 25);
             this.btnDeleteTOC.TabIndex = 8;
@@ -1887,7 +1887,7 @@ namespace ePaper
             // 
             // btnMoveUp
             // 
-            this.btnMoveUp.Location = new System.Drawing.Point(316, 168);
+            this.btnMoveUp.Location = new System.Drawing.Point(276, 168);
             this.btnMoveUp.Name = "btnMoveUp";
             this.btnMoveUp.Size = new System.Drawing.Size(70, 25);
             this.btnMoveUp.TabIndex = 9;
@@ -1896,7 +1896,7 @@ namespace ePaper
             // 
             // btnMoveDown
             // 
-            this.btnMoveDown.Location = new System.Drawing.Point(316, 198);
+            this.btnMoveDown.Location = new System.Drawing.Point(276, 198);
             this.btnMoveDown.Name = "btnMoveDown";
             this.btnMoveDown.Size = new System.Drawing.Size(70, 25);
             this.btnMoveDown.TabIndex = 10;
@@ -1905,7 +1905,7 @@ namespace ePaper
             // 
             // btnClearAllTOC
             // 
-            this.btnClearAllTOC.Location = new System.Drawing.Point(316, 228);
+            this.btnClearAllTOC.Location = new System.Drawing.Point(276, 228);
             this.btnClearAllTOC.Name = "btnClearAllTOC";
             this.btnClearAllTOC.Size = new System.Drawing.Size(70, 25);
             this.btnClearAllTOC.TabIndex = 11;
@@ -1988,14 +1988,14 @@ namespace ePaper
             this.panel5.Controls.Add(this.WebBrowserAdvanceFeatures);
             this.panel5.Location = new System.Drawing.Point(480, 6);
             this.panel5.Name = "panel5";
-            this.panel5.Size = new System.Drawing.Size(470, 486);
+            this.panel5.Size = new System.Drawing.Size(426, 486);
             this.panel5.TabIndex = 7;
             // 
             // WebBrowserAdvanceFeatures
             // 
             this.WebBrowserAdvanceFeatures.Location = new System.Drawing.Point(0, 0);
             this.WebBrowserAdvanceFeatures.Name = "WebBrowserAdvanceFeatures";
-            this.WebBrowserAdvanceFeatures.Size = new System.Drawing.Size(470, 486);
+            this.WebBrowserAdvanceFeatures.Size = new System.Drawing.Size(426, 486);
             this.WebBrowserAdvanceFeatures.TabIndex = 0;
             // 
             // rdbPHPMail
@@ -2081,14 +2081,14 @@ namespace ePaper
             this.panel7.Controls.Add(this.WebBrowserEmailSettings);
             this.panel7.Location = new System.Drawing.Point(480, 6);
             this.panel7.Name = "panel7";
-            this.panel7.Size = new System.Drawing.Size(470, 486);
+            this.panel7.Size = new System.Drawing.Size(426, 486);
             this.panel7.TabIndex = 10;
             // 
             // WebBrowserEmailSettings
             // 
             this.WebBrowserEmailSettings.Location = new System.Drawing.Point(0, 0);
             this.WebBrowserEmailSettings.Name = "WebBrowserEmailSettings";
-            this.WebBrowserEmailSettings.Size = new System.Drawing.Size(470, 486);
+            this.WebBrowserEmailSettings.Size = new System.Drawing.Size(426, 486);
             this.WebBrowserEmailSettings.TabIndex = 0;
             // 
             // lblPreviewText
@@ -2101,7 +2101,7 @@ namespace ePaper
             // 
             // btnPreview
             // 
-            this.btnPreview.Location = new System.Drawing.Point(890, 4);
+            this.btnPreview.Location = new System.Drawing.Point(846, 4);
             this.btnPreview.Name = "btnPreview";
             this.btnPreview.Size = new System.Drawing.Size(75, 25);
             this.btnPreview.TabIndex = 1;
@@ -2113,14 +2113,14 @@ namespace ePaper
             this.panel6.Controls.Add(this.webBrowserPreview);
             this.panel6.Location = new System.Drawing.Point(6, 34);
             this.panel6.Name = "panel6";
-            this.panel6.Size = new System.Drawing.Size(962, 494);
+            this.panel6.Size = new System.Drawing.Size(918, 494);
             this.panel6.TabIndex = 2;
             // 
             // webBrowserPreview
             // 
             this.webBrowserPreview.Location = new System.Drawing.Point(0, 0);
             this.webBrowserPreview.Name = "webBrowserPreview";
-            this.webBrowserPreview.Size = new System.Drawing.Size(962, 494);
+            this.webBrowserPreview.Size = new System.Drawing.Size(918, 494);
             this.webBrowserPreview.TabIndex = 0;
             // 
             // Links
@@ -2134,7 +2134,7 @@ namespace ePaper
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(1000, 612);
+            this.ClientSize = new System.Drawing.Size(956, 612);
             this.Controls.Add(this.tabControleMagSettings);
             this.Controls.Add(this.Settings_btnBack);
             this.Controls.Add(this.Settings_btnFinish);

@@ -53,10 +53,10 @@ namespace ePaper
                     case "Windows":
                         // Any failure to start the reader, such as a missing file, is swallowed,
                         // so the user sees no message.
-                        System.Diagnostics.Process.Start(objFrmMain.oAppSettings.NewTitleFolderPath + "\\SeltafenReader.exe");
+                        System.Diagnostics.Process.Start((objFrmMain.oAppSettings.NewTitleFolderPath + "\\SeltafenReader.exe").Replace('\\', System.IO.Path.DirectorySeparatorChar));
                         break;
                     case "HTML":
-                        System.Diagnostics.Process.Start(objFrmMain.oAppSettings.NewTitleFolderPath + "\\mini.html");
+                        System.Diagnostics.Process.Start((objFrmMain.oAppSettings.NewTitleFolderPath + "\\mini.html").Replace('\\', System.IO.Path.DirectorySeparatorChar));
                         break;
                 }
 
@@ -69,7 +69,7 @@ namespace ePaper
         //This event method opens folder contain eMag 
         private void btnOpenFolder_Click(object sender, EventArgs e)
         {
-            sOutputFolder = objFrmMain.oAppSettings.NewTitleFolderPath;
+            sOutputFolder = objFrmMain.oAppSettings.NewTitleFolderPath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             System.Diagnostics.Process objProcess = new System.Diagnostics.Process();
             // Starting a process on a folder path makes the shell open that folder in a window.
             objProcess.StartInfo.FileName = System.IO.Path.GetFullPath(sOutputFolder);
