@@ -671,9 +671,8 @@ namespace ePaper
       oSkinSettings.ThumbBackgroundAlpha = Convert.ToInt16(oXmlSavedDoc.DocumentElement.SelectSingleNode("thumbnails/backgroundAlpha").InnerText);
       oSkinSettings.ThumbPageNumberColor = oXmlSavedDoc.DocumentElement.SelectSingleNode("thumbnails/pageNumberColor").InnerText;
       oSkinSettings.ThumbHolderX = Convert.ToInt16(oXmlSavedDoc.DocumentElement.SelectSingleNode("thumbnails/thumbHolderX").InnerText);
-      // Same extension parsing as in intializeSkinSettingByXML: the text must contain a dot, or
-      // index 1 throws IndexOutOfRangeException.
-      oSkinSettings.EmailScript = Path.GetExtension(oXmlSavedDoc.DocumentElement["sendmailfilename"].InnerText).ToUpper().Split('.')[1].ToString();
+      // getSaveSetting writes the bare script type, such as "PHP", so it is read as it is.
+      oSkinSettings.EmailScript = oXmlSavedDoc.DocumentElement["sendmailfilename"].InnerText;
       oSkinSettings.EditionTitle = oXmlSavedDoc.DocumentElement["editiontitle"].InnerText;
       oSkinSettings.IndexBySearchEngine = Convert.ToBoolean(oXmlSavedDoc.DocumentElement["indexbySearchEngine"].InnerText);
   }

@@ -1,5 +1,7 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
+using System.Xml;
 
 namespace ePaper
 {
@@ -80,18 +82,101 @@ namespace ePaper
         }
 
         /// <summary>
-        /// Saves the current project; 0 when it was saved.
+        /// Saves the current project in its own folder under clsFolderSettings.sSaveProjectPath:
+        /// the document, the skin, the PDF and the document's preview folder (page images,
+        /// thumbnails, zoom pages and word text). Returns 0 when it was saved; otherwise the user
+        /// is told why and 1 (nothing to save) or 2 (an error) is returned.
         /// </summary>
         public int UserSavingProject()
         {
-            return 0;
+            if (currentDocument.oDocSettings == null)
+            {
+                MessageBox.Show("There is no project to save.", "Information");
+                return 1;
+            }
+            try
+            {
+                string sDocID = currentDocument.oDocSettings.DocID;
+                string sProject = projectFolder(currentDocument.oDocSettings.Title, sDocID);
+                Directory.CreateDirectory(sProject);
+                File.WriteAllText(sProject + "\\document.xml", currentDocument.getDocXMLString());
+                File.WriteAllText(sProject + "\\skinsettings.xml", currentDocument.getSaveSetting());
+                string sPdf = sProject + "\\" + Path.GetFileName(oAppSettings.FilePath);
+                if (Path.GetFullPath(sPdf.Replace('\\', Path.DirectorySeparatorChar)) != Path.GetFullPath(oAppSettings.FilePath.Replace('\\', Path.DirectorySeparatorChar)))
+                    File.Copy(oAppSettings.FilePath, sPdf, true);
+                clsUtility.CopyFolder(clsFolderSettings.sPreviewPath + "\\" + sDocID, sProject + "\\" + sDocID);
+                oAppSettings.ProjectSaved = true;
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("The project could not be saved: " + ex.Message, "Error");
+                return 2;
+            }
         }
 
         /// <summary>
-        /// Lets the user pick a saved project and opens it.
+        /// A project's folder is named after its title, as the published folder is, or after its
+        /// document id when the title leaves nothing.
+        /// </summary>
+        private static string projectFolder(string sTitle, string sDocID)
+        {
+            string sName = clsUtility.RemoveSpecialCharacters(sTitle ?? "").Trim().Replace(' ', '_');
+            return clsFolderSettings.sSaveProjectPath + "\\" + (sName == "" ? sDocID : sName);
+        }
+
+        /// <summary>
+        /// Lets the user pick a saved project (its document.xml) and opens it.
         /// </summary>
         public void OpenProject()
         {
+            OpenFileDialog dlgOpen = new OpenFileDialog();
+            dlgOpen.InitialDirectory = clsFolderSettings.sSaveProjectPath.Replace('\\', Path.DirectorySeparatorChar);
+            dlgOpen.Filter = "ePaper project (document.xml)|document.xml";
+            if (dlgOpen.ShowDialog() == DialogResult.OK)
+                openProject(Path.GetDirectoryName(dlgOpen.FileName));
+        }
+
+        /// <summary>
+        /// Reads a saved project back: the document and skin, the PDF, and the preview folder,
+        /// page images and thumbnails that the settings and publishing read; then shows
+        /// frmExistingProject.
+        /// </summary>
+        internal void openProject(string sProject)
+        {
+            XmlDocument oDocument = new XmlDocument();
+            oDocument.Load(sProject + "\\document.xml");
+            currentDocument = new Doc();
+            currentDocument.intializeByXML(oDocument, oDocument.SelectNodes("/DigitalFlipDoc/pages/page").Count);
+            XmlDocument oSkin = new XmlDocument();
+            oSkin.Load(sProject + "\\skinsettings.xml");
+            currentDocument.intializeSavedSkinSettingByXML(oSkin);
+
+            // The application settings that processing a PDF starts a project with.
+            oAppSettings = new clsApplicationSettings();
+            oAppSettings.FilePath = sProject + "\\" + currentDocument.oDocSettings.FileName;
+            oAppSettings.ExportOption = "HTML";
+            oAppSettings.IsDefaultIntroductionPage = true;
+            oAppSettings.IntroductionImagePath = clsFolderSettings.sDefaultIntroductionPagePath;
+            oAppSettings.AdvertisementLocation = "Top";
+            oAppSettings.AdvertisementURL = "";
+
+            string sDocID = currentDocument.oDocSettings.DocID;
+            clsUtility.CopyFolder(sProject + "\\" + sDocID, clsFolderSettings.sPreviewPath + "\\" + sDocID);
+            clsDirectoryDeletion.DirectoryDelete(clsFolderSettings.sPageImagesTempFilePath);
+            clsDirectoryDeletion.DirectoryDelete(clsFolderSettings.sThumbImagesTempFilePath);
+            Directory.CreateDirectory(clsFolderSettings.sPageImagesTempFilePath);
+            Directory.CreateDirectory(clsFolderSettings.sThumbImagesTempFilePath);
+            for (int nPage = 1; nPage <= currentDocument.oDocSettings.NumberOfPages; nPage++)
+            {
+                File.Copy(sProject + "\\" + sDocID + "\\Page_" + nPage + ".jpg", clsFolderSettings.sPageImagesTempFilePath + "\\Page_" + nPage + ".jpg", true);
+                File.Copy(sProject + "\\" + sDocID + "\\Thumbnail_" + nPage + ".jpg", clsFolderSettings.sThumbImagesTempFilePath + "\\Thumbnail_" + nPage + ".jpg", true);
+            }
+            new clsPreview(this).IntializePreview();
+
+            frmExistingProject objFrmExisting = new frmExistingProject();
+            objFrmExisting.MdiParent = this;
+            objFrmExisting.Show();
         }
 
         private void mnuExit_Click(object sender, EventArgs e)
