@@ -21,6 +21,9 @@ namespace ePaper
         private System.Windows.Forms.ToolStripMenuItem mnuOpenProject;
         private System.Windows.Forms.ToolStripMenuItem mnuSaveProject;
         private System.Windows.Forms.ToolStripMenuItem mnuExit;
+        private System.Windows.Forms.ToolStripMenuItem mnuHelp;
+        private System.Windows.Forms.ToolStripMenuItem mnuLicense;
+        private System.Windows.Forms.ToolStripMenuItem mnuCheckUpdate;
 
         public frmMain()
         {
@@ -35,7 +38,10 @@ namespace ePaper
             this.mnuOpenProject = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuSaveProject = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuExit = new System.Windows.Forms.ToolStripMenuItem();
-            this.mnuMain.Items.Add(this.mnuFile);
+            this.mnuHelp = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuLicense = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuCheckUpdate = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuMain.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.mnuFile, this.mnuHelp });
             this.mnuFile.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.mnuNewProject, this.mnuOpenProject, this.mnuSaveProject, this.mnuExit });
             this.mnuFile.Text = "&File";
             this.mnuNewProject.Text = "&New Project";
@@ -46,6 +52,12 @@ namespace ePaper
             this.mnuSaveProject.Click += new System.EventHandler(this.mnuSaveProject_Click);
             this.mnuExit.Text = "E&xit";
             this.mnuExit.Click += new System.EventHandler(this.mnuExit_Click);
+            this.mnuHelp.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.mnuLicense, this.mnuCheckUpdate });
+            this.mnuHelp.Text = "&Help";
+            this.mnuLicense.Text = "&License";
+            this.mnuLicense.Click += new System.EventHandler(this.mnuLicense_Click);
+            this.mnuCheckUpdate.Text = "&Check for Update";
+            this.mnuCheckUpdate.Click += new System.EventHandler(this.mnuCheckUpdate_Click);
             this.ClientSize = new System.Drawing.Size(1024, 700);
             this.Controls.Add(this.mnuMain);
             this.IsMdiContainer = true;
@@ -177,6 +189,27 @@ namespace ePaper
             frmExistingProject objFrmExisting = new frmExistingProject();
             objFrmExisting.MdiParent = this;
             objFrmExisting.Show();
+        }
+
+        private void mnuLicense_Click(object sender, EventArgs e)
+        {
+            ePaper.Class.LicenseManager.getInstance().showLicense();
+        }
+
+        private void mnuCheckUpdate_Click(object sender, EventArgs e)
+        {
+            string sError, sVersion;
+            try
+            {
+                if (new clsCheckUpdate().CheckUpdate(out sError, out sVersion))
+                    MessageBox.Show("The latest version is " + sVersion + ".", "Check for Update");
+                else
+                    MessageBox.Show("The update server could not be reached: " + sError, "Check for Update");
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("The update information could not be read: " + ex.Message, "Check for Update");
+            }
         }
 
         private void mnuExit_Click(object sender, EventArgs e)
