@@ -21,7 +21,7 @@ namespace ePaper
 
     /// <summary>
     /// Uploads FtpSettings.SourceFolder, with its subfolders, into the profile's site folder on the
-    /// server, reporting the percentage done and a status text for each file.
+    /// server (made where it is missing), reporting the percentage done and a status text for each file.
     /// </summary>
     public class FtpProgress : BackgroundWorker
     {
@@ -40,10 +40,12 @@ namespace ePaper
         {
             FtpSettings oSettings = (FtpSettings)e.Argument;
             string sSource = oSettings.SourceFolder.Replace('\\', Path.DirectorySeparatorChar).TrimEnd(Path.DirectorySeparatorChar);
-            string sFolder = (oSettings.TargetFolder ?? "").Trim('/');
-            string sRoot = "ftp://" + oSettings.Host + ":" + oSettings.Port + "/" + (sFolder.Length > 0 ? sFolder + "/" : "") + Path.GetFileName(sSource);
+            string sRoot = "ftp://" + oSettings.Host + ":" + oSettings.Port;
             string[] sFiles = Directory.GetFiles(sSource, "*", SearchOption.AllDirectories);
             ReportProgress(0, "Connecting to Server....");
+            foreach (string sLevel in (oSettings.TargetFolder ?? "").Split(new char[] { '/' }, System.StringSplitOptions.RemoveEmptyEntries))
+                request(oSettings, sRoot += "/" + sLevel, WebRequestMethods.Ftp.MakeDirectory, null, true);
+            sRoot += "/" + Path.GetFileName(sSource);
             request(oSettings, sRoot, WebRequestMethods.Ftp.MakeDirectory, null, true);
             foreach (string sDir in Directory.GetDirectories(sSource, "*", SearchOption.AllDirectories))
                 request(oSettings, sRoot + "/" + relative(sSource, sDir), WebRequestMethods.Ftp.MakeDirectory, null, true);

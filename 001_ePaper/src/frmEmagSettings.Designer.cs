@@ -1632,6 +1632,7 @@ namespace ePaper
             // Settings_ViewerSettings_txtThumbWidth
             // 
             this.Settings_ViewerSettings_txtThumbWidth.Location = new System.Drawing.Point(96, 49);
+            this.Settings_ViewerSettings_txtThumbWidth.Mask = "9999";
             this.Settings_ViewerSettings_txtThumbWidth.Name = "Settings_ViewerSettings_txtThumbWidth";
             this.Settings_ViewerSettings_txtThumbWidth.Size = new System.Drawing.Size(50, 21);
             this.Settings_ViewerSettings_txtThumbWidth.TabIndex = 2;
@@ -1655,6 +1656,7 @@ namespace ePaper
             // Settings_ViewerSettings_ThumbHeight
             // 
             this.Settings_ViewerSettings_ThumbHeight.Location = new System.Drawing.Point(274, 49);
+            this.Settings_ViewerSettings_ThumbHeight.Mask = "9999";
             this.Settings_ViewerSettings_ThumbHeight.Name = "Settings_ViewerSettings_ThumbHeight";
             this.Settings_ViewerSettings_ThumbHeight.Size = new System.Drawing.Size(50, 21);
             this.Settings_ViewerSettings_ThumbHeight.TabIndex = 5;
@@ -1678,6 +1680,7 @@ namespace ePaper
             // Settings_ViewerSettings_txtMargin
             // 
             this.Settings_ViewerSettings_txtMargin.Location = new System.Drawing.Point(96, 76);
+            this.Settings_ViewerSettings_txtMargin.Mask = "9999";
             this.Settings_ViewerSettings_txtMargin.Name = "Settings_ViewerSettings_txtMargin";
             this.Settings_ViewerSettings_txtMargin.Size = new System.Drawing.Size(50, 21);
             this.Settings_ViewerSettings_txtMargin.TabIndex = 8;
@@ -1701,6 +1704,7 @@ namespace ePaper
             // Settings_ViewerSettings_txtBackgroungAlpha
             // 
             this.Settings_ViewerSettings_txtBackgroungAlpha.Location = new System.Drawing.Point(274, 76);
+            this.Settings_ViewerSettings_txtBackgroungAlpha.Mask = "9999";
             this.Settings_ViewerSettings_txtBackgroungAlpha.Name = "Settings_ViewerSettings_txtBackgroungAlpha";
             this.Settings_ViewerSettings_txtBackgroungAlpha.Size = new System.Drawing.Size(50, 21);
             this.Settings_ViewerSettings_txtBackgroungAlpha.TabIndex = 11;
@@ -1716,6 +1720,7 @@ namespace ePaper
             // Settings_ViewerSettings_txtThumbholderX
             // 
             this.Settings_ViewerSettings_txtThumbholderX.Location = new System.Drawing.Point(366, 76);
+            this.Settings_ViewerSettings_txtThumbholderX.Mask = "9999";
             this.Settings_ViewerSettings_txtThumbholderX.Name = "Settings_ViewerSettings_txtThumbholderX";
             this.Settings_ViewerSettings_txtThumbholderX.Size = new System.Drawing.Size(50, 21);
             this.Settings_ViewerSettings_txtThumbholderX.TabIndex = 13;

@@ -1,4 +1,4 @@
-// Example of the HardwareInfo library: prints this machine's ids and shows IsValid refusing a
+// Example of the HardwareInfo library: prints the library's computer and MAC ids and shows IsValid refusing a
 // licence file whose signature does not match its contents.
 using System;
 using System.IO;

@@ -42,7 +42,7 @@ namespace ePaper.Tests
     public class FtpTests
     {
         [Fact]
-        public void FtpProgressUploadsAFolderTree()
+        public void FtpProgressMakesTheSiteFolderAndUploadsAFolderTree()
         {
             using (LocalFtpServer oServer = new LocalFtpServer())
             {
@@ -50,9 +50,8 @@ namespace ePaper.Tests
                 Directory.CreateDirectory(Path.Combine(sBook, "My_Book", "doc"));
                 File.WriteAllText(Path.Combine(sBook, "index.html"), "<html/>");
                 File.WriteAllText(Path.Combine(sBook, "My_Book", "doc", "document.xml"), "<doc/>");
-                Directory.CreateDirectory(Path.Combine(oServer.Root, "site"));
 
-                FtpSettings oSettings = new FtpSettings { Host = "127.0.0.1", Port = oServer.Port, Username = "tester", Password = "secret", TargetFolder = "site", Passive = true, SourceFolder = sBook };
+                FtpSettings oSettings = new FtpSettings { Host = "127.0.0.1", Port = oServer.Port, Username = "tester", Password = "secret", TargetFolder = "site/books", Passive = true, SourceFolder = sBook };
                 FtpProgress oUpload = new FtpProgress();
                 RunWorkerCompletedEventArgs oDone = null;
                 string sStatus = null;
@@ -63,8 +62,8 @@ namespace ePaper.Tests
 
                 Assert.Null(oDone.Error);
                 Assert.Equal("Upload Complete", sStatus);
-                Assert.Equal("<html/>", File.ReadAllText(Path.Combine(oServer.Root, "site", "My_Book", "index.html")));
-                Assert.Equal("<doc/>", File.ReadAllText(Path.Combine(oServer.Root, "site", "My_Book", "My_Book", "doc", "document.xml")));
+                Assert.Equal("<html/>", File.ReadAllText(Path.Combine(oServer.Root, "site", "books", "My_Book", "index.html")));
+                Assert.Equal("<doc/>", File.ReadAllText(Path.Combine(oServer.Root, "site", "books", "My_Book", "My_Book", "doc", "document.xml")));
             }
         }
 

@@ -19,7 +19,7 @@ namespace ePaper.Tests
         }
 
         [Fact]
-        public void WizardValuesReachTheDocument()
+        public void WizardValuesAndTheDefaultIntroductionReachThePreview()
         {
             frmMain oMain = Ui.Process(SamplePdf.Create(SamplePdf.NewFolder(), "book", 612, 792, 612, 792, 612, 792), false);
             frmCreateWizard oWizard = Ui.Show(oMain, new frmCreateWizard());
@@ -27,6 +27,7 @@ namespace ePaper.Tests
             Find<CheckBox>(oWizard, "Wizard_ViewerSettings_chkenableprint").Checked = false;
             Find<CheckBox>(oWizard, "Wizard_ViewerSettings_chkenablesound").Checked = false;
             Find<TextBox>(oWizard, "txtGAaccount").Text = "UA-123";
+            Find<ListBox>(oWizard, "Wizard_ViewerDocumentSettings_lstBoxfirsttocpage").SelectedItem = "2";
             Button btnNext = Find<Button>(oWizard, "btnNext");
             btnNext.PerformClick();
             btnNext.PerformClick();
@@ -38,6 +39,11 @@ namespace ePaper.Tests
             btnNext.PerformClick();
             Application.DoEvents();
             Assert.NotNull(Ui.Child<frmEditSave>(oMain));
+            XmlDocument oDocument = new XmlDocument();
+            oDocument.Load(Preview(oMain, "document.xml"));
+            Assert.Equal("My Book", oDocument.DocumentElement["title"].InnerText);
+            Assert.Equal("2", oDocument.DocumentElement["firsttocpage"].InnerText);
+            Assert.Equal("Page_0.swf", oDocument.SelectSingleNode("//pages/page[@pagenum='0']").Attributes["src"].Value);
             oMain.Close();
         }
 
