@@ -43,10 +43,9 @@ namespace ePaper
             string sRoot = "ftp://" + oSettings.Host + ":" + oSettings.Port;
             string[] sFiles = Directory.GetFiles(sSource, "*", SearchOption.AllDirectories);
             ReportProgress(0, "Connecting to Server....");
-            foreach (string sLevel in (oSettings.TargetFolder ?? "").Split(new char[] { '/' }, System.StringSplitOptions.RemoveEmptyEntries))
+            // Each level of the site folder, then the publication's folder; sRoot ends at the latter.
+            foreach (string sLevel in (oSettings.TargetFolder + "/" + Path.GetFileName(sSource)).Split(new char[] { '/' }, System.StringSplitOptions.RemoveEmptyEntries))
                 request(oSettings, sRoot += "/" + sLevel, WebRequestMethods.Ftp.MakeDirectory, null, true);
-            sRoot += "/" + Path.GetFileName(sSource);
-            request(oSettings, sRoot, WebRequestMethods.Ftp.MakeDirectory, null, true);
             foreach (string sDir in Directory.GetDirectories(sSource, "*", SearchOption.AllDirectories))
                 request(oSettings, sRoot + "/" + relative(sSource, sDir), WebRequestMethods.Ftp.MakeDirectory, null, true);
             for (int i = 0; i < sFiles.Length; i++)
