@@ -354,11 +354,11 @@ namespace ePaper
   {
    string xmlStr="<?xml version=\"1.0\" encoding=\"utf-8\" ?>\n"+
                  "<DigitalFlipDoc>";
-   xmlStr+="\n<docid pname=\"docid\">"+oDocSettings.DocID+"</docid>";
-   xmlStr+="\n<publisher pname=\"publisher\" id=\""+this.m_publisher_id+"\">"+oDocSettings.Publisher+"</publisher>";
-   xmlStr+="\n<publication pname=\"publication\" id=\""+this.m_publication_id+"\">"+oDocSettings.Publication+"</publication>";
+   xmlStr+="\n<docid pname=\"docid\">"+clsUtility.ConvertSpecialCharaterXml(oDocSettings.DocID)+"</docid>";
+   xmlStr+="\n<publisher pname=\"publisher\" id=\""+this.m_publisher_id+"\">"+clsUtility.ConvertSpecialCharaterXml(oDocSettings.Publisher)+"</publisher>";
+   xmlStr+="\n<publication pname=\"publication\" id=\""+this.m_publication_id+"\">"+clsUtility.ConvertSpecialCharaterXml(oDocSettings.Publication)+"</publication>";
    xmlStr+="\n<title pname=\"title\">"+ clsUtility.RemoveSpecialCharacters(oDocSettings.Title)+"</title>";
-   xmlStr+="\n<filename pname=\"filename\">"+oDocSettings.FileName+"</filename>";
+   xmlStr+="\n<filename pname=\"filename\">"+clsUtility.ConvertSpecialCharaterXml(oDocSettings.FileName)+"</filename>";
    xmlStr+="\n<filesize pname=\"filesize\">"+oDocSettings.FileSize+"</filesize>";
    xmlStr+="\n<docwidth pname=\"docwidth\">"+oDocSettings.DocWidth+"</docwidth>";
    xmlStr+="\n<docheight pname=\"docheight\">"+oDocSettings.DocHeight+"</docheight>";
@@ -415,14 +415,13 @@ namespace ePaper
       xmlStr += "\n<zoomfactor pname=\"zoomfactor\">" + oSkinSettings.ZoomFactor + "</zoomfactor>";
       xmlStr += "\n<linkhighlighttime pname=\"linkhighlighttime\">" + oSkinSettings.LinkFactor + "</linkhighlighttime>";
       xmlStr += "\n<showfullscreen pname=\"showfullscreen\">" + oSkinSettings.ShowFullScreen + "</showfullscreen>";
-      // isoffline is written from EnableOffline and enableoffline from IsOffline;
-      // intializeSkinSettingByXML reads isoffline into IsOffline and enableoffline into
-      // EnableOffline.
-      xmlStr += "\n<isoffline pname=\"isoffline\">" + oSkinSettings.EnableOffline + "</isoffline>";
+      // isoffline is written from IsOffline and enableoffline from EnableOffline, as
+      // intializeSkinSettingByXML reads them back.
+      xmlStr += "\n<isoffline pname=\"isoffline\">" + oSkinSettings.IsOffline + "</isoffline>";
       xmlStr += "\n<showpublisherlogo pname=\"showpublisherlogo\">" + oSkinSettings.ShowPublisherLogo + "</showpublisherlogo>";
       xmlStr += "\n<enableprint pname=\"enableprint\">" + oSkinSettings.EnablePrint + "</enableprint>";
       xmlStr += "\n<enablesound pname=\"enablesound\">" + oSkinSettings.EnableSound + "</enablesound>";
-      xmlStr += "\n<enableoffline pname=\"enableoffline\">" + oSkinSettings.IsOffline + "</enableoffline>";
+      xmlStr += "\n<enableoffline pname=\"enableoffline\">" + oSkinSettings.EnableOffline + "</enableoffline>";
       xmlStr += "\n<enablesend pname=\"enablesend\">" + oSkinSettings.EnableSend + "</enablesend>";
       xmlStr += "\n<enablesearch pname=\"enablesearch\">" + oSkinSettings.EnableSearch + "</enablesearch>";
       xmlStr += "\n<enablebookmarks pname=\"enablebookmarks\">" + oSkinSettings.EnableBookmarks + "</enablebookmarks>";
@@ -451,7 +450,7 @@ namespace ePaper
       xmlStr += "\n<helpURL pname=\"helpURL\">" + HttpUtility.HtmlEncode(oSkinSettings.HelpURL) + "</helpURL>";
       xmlStr += "\n<publicationlogo pname=\"publicationlogo\">" + oSkinSettings.PublisherLogoPath + "</publicationlogo>";
       xmlStr += "\n<useonlyzoomimages pname=\"useonlyzoomimages\">" + oSkinSettings.UseZoomImages + "</useonlyzoomimages>";
-      xmlStr += "\n<cartURL pname=\"cartURL\"/>";
+      xmlStr += "\n<cartURL pname=\"cartURL\">" + clsUtility.ConvertSpecialCharaterXml(oSkinSettings.CartURL) + "</cartURL>";
       xmlStr += "\n<customlangID pname=\"customlangID\">" + oSkinSettings.CustomlanguageID + "</customlangID> ";
       // Link colours are written from oLinkConstants, not from the copies held in oSkinSettings.
       xmlStr += "\n<URLlinkcolor pname=\"URLlinkcolor\">" + oLinkConstants.URLLinkColor + "</URLlinkcolor>";
@@ -533,11 +532,11 @@ namespace ePaper
       xmlStr += "\n<zoomfactor pname=\"zoomfactor\">" + oSkinSettings.ZoomFactor + "</zoomfactor>";
       xmlStr += "\n<linkhighlighttime pname=\"linkhighlighttime\">" + oSkinSettings.LinkFactor + "</linkhighlighttime>";
       xmlStr += "\n<showfullscreen pname=\"showfullscreen\">" + oSkinSettings.ShowFullScreen + "</showfullscreen>";
-      xmlStr += "\n<isoffline pname=\"isoffline\">" + oSkinSettings.EnableOffline + "</isoffline>";
+      xmlStr += "\n<isoffline pname=\"isoffline\">" + oSkinSettings.IsOffline + "</isoffline>";
       xmlStr += "\n<showpublisherlogo pname=\"showpublisherlogo\">" + oSkinSettings.ShowPublisherLogo + "</showpublisherlogo>";
       xmlStr += "\n<enableprint pname=\"enableprint\">" + oSkinSettings.EnablePrint + "</enableprint>";
       xmlStr += "\n<enablesound pname=\"enablesound\">" + oSkinSettings.EnableSound + "</enablesound>";
-      xmlStr += "\n<enableoffline pname=\"enableoffline\">" + oSkinSettings.IsOffline + "</enableoffline>";
+      xmlStr += "\n<enableoffline pname=\"enableoffline\">" + oSkinSettings.EnableOffline + "</enableoffline>";
       xmlStr += "\n<enablesend pname=\"enablesend\">" + oSkinSettings.EnableSend + "</enablesend>";
       xmlStr += "\n<enablesearch pname=\"enablesearch\">" + oSkinSettings.EnableSearch + "</enablesearch>";
       xmlStr += "\n<enablebookmarks pname=\"enablebookmarks\">" + oSkinSettings.EnableBookmarks + "</enablebookmarks>";
@@ -563,7 +562,7 @@ namespace ePaper
       xmlStr += "\n<helpURL pname=\"helpURL\">" + HttpUtility.HtmlEncode(oSkinSettings.HelpURL) + "</helpURL>";
       xmlStr += "\n<publicationlogo pname=\"publicationlogo\">" + oSkinSettings.PublisherLogoPath + "</publicationlogo>";
       xmlStr += "\n<useonlyzoomimages pname=\"useonlyzoomimages\">" + oSkinSettings.UseZoomImages + "</useonlyzoomimages>";
-      xmlStr += "\n<cartURL pname=\"cartURL\"/>";
+      xmlStr += "\n<cartURL pname=\"cartURL\">" + clsUtility.ConvertSpecialCharaterXml(oSkinSettings.CartURL) + "</cartURL>";
       xmlStr += "\n<customlangID pname=\"customlangID\">" + oSkinSettings.CustomlanguageID + "</customlangID> ";
       xmlStr += "\n<URLlinkcolor pname=\"URLlinkcolor\">" + oLinkConstants.URLLinkColor + "</URLlinkcolor>";
       xmlStr += "\n<URLlinkalpha pname=\"URLlinkalpha\">" + oLinkConstants.URLLinkAlpha + "</URLlinkalpha>";
@@ -686,12 +685,11 @@ namespace ePaper
   {
    string xmlStr="<?xml version=\"1.0\" encoding=\"utf-8\" ?>\n"+
                  "<DigitalFlipDoc>";
-   xmlStr+="<DigitalFlipDoc>";
-   xmlStr+="<param pname=\"magid\">"+this.oDocSettings.DocID+"</param>";
-   xmlStr += "<param pname=\"publisher\">" + this.oDocSettings.Publisher + "</param>";
-   xmlStr += "<param pname=\"publication\">" + this.oDocSettings.Publication + "</param>";
-   xmlStr+="<param pname=\"title\">"+this.oDocSettings.Title+"</param>";
-   xmlStr+="<param pname=\"filename\">"+this.oDocSettings.FileName+"</param>";
+   xmlStr+="<param pname=\"magid\">"+clsUtility.ConvertSpecialCharaterXml(this.oDocSettings.DocID)+"</param>";
+   xmlStr += "<param pname=\"publisher\">" + clsUtility.ConvertSpecialCharaterXml(this.oDocSettings.Publisher) + "</param>";
+   xmlStr += "<param pname=\"publication\">" + clsUtility.ConvertSpecialCharaterXml(this.oDocSettings.Publication) + "</param>";
+   xmlStr+="<param pname=\"title\">"+clsUtility.ConvertSpecialCharaterXml(this.oDocSettings.Title)+"</param>";
+   xmlStr+="<param pname=\"filename\">"+clsUtility.ConvertSpecialCharaterXml(this.oDocSettings.FileName)+"</param>";
    xmlStr+="<param pname=\"filesize\">"+this.oDocSettings.FileSize+"</param>";
    xmlStr+="<param pname=\"docwidth\">150</param>";
    xmlStr+="<param pname=\"docheight\">200</param>";
@@ -724,7 +722,6 @@ namespace ePaper
    string xmlStr="<?xml version=\"1.0\" encoding=\"utf-8\" ?>\n"+
                  "<skinsettings>";
 
-   xmlStr+="<skinsettings>";
     xmlStr+="<param pname=\"backgroudcolor\">transparent</param>";
     xmlStr+="<param pname=\"usebackgroundimage\">True</param>";
     xmlStr+="<param pname=\"backgroundimage\"/>";
@@ -750,7 +747,6 @@ namespace ePaper
     xmlStr += "<param pname=\"Pagelinkcolor\">FF0000</param>";
     xmlStr += "<param pname=\"Pagelinkalpha\">30</param>";
     xmlStr += "<param pname=\"ShowTooltips\">True</param>";
-    xmlStr+="−";
    xmlStr+="<param pname=\"thumbnails\">";
    xmlStr+="<param pname=\"thumbWidth\">75</param>";
    xmlStr+="<param pname=\"thumbHeight\">100</param>";

@@ -238,7 +238,7 @@ namespace ePaper
             string sXML;
             // The output always uses LinkType and targetURI spellings whatever was read; unset
             // fields appear as empty text or 0.
-            sXML = "\n<link pname=\"link\" linklabel=\"" + m_linkLabel + "\" LinkType=\"" + LinkType + "\" sourcerect=\"" + SourceRectangle + "\""
+            sXML = "\n<link pname=\"link\" linklabel=\"" + clsUtility.ConvertSpecialCharaterXml(m_linkLabel) + "\" LinkType=\"" + LinkType + "\" sourcerect=\"" + SourceRectangle + "\""
                 + " destpage=\"" + DestinationPageNumber + "\"  targetURI=\""+m_targateURL+"\" /> ";
 
             return sXML;

@@ -135,10 +135,10 @@ namespace ePaper
 							break;
 					}
 				}
-				sPages = "<page pname=\"page\" pagenum=\"" + PageNumber + "\" label=\"" + Label + "\"";
+				sPages = "<page pname=\"page\" pagenum=\"" + PageNumber + "\" label=\"" + clsUtility.ConvertSpecialCharaterXml(Label) + "\"";
 				if (PageNumber == 0)
 					sPages = sPages + " cover=\"1\"";
-				sPages = sPages + " src=\"" + PageSWFSrc + "\">";
+				sPages = sPages + " src=\"" + clsUtility.ConvertSpecialCharaterXml(PageSWFSrc) + "\">";
 				sPages += "\n<pagewidth pname=\"pagewidth\">" + PageWidth + "</pagewidth> ";
 				sPages += "\n<pageheight pname=\"pageheight\">" + PageHeight + "</pageheight> ";
 				

@@ -166,6 +166,7 @@ namespace ePaper
                         {
                             if (parLast != -1)
                             {
+                                strWords += "</div>";
                                 parLast = -1;
                             }
                         }
@@ -180,7 +181,7 @@ namespace ePaper
                         parLast = curLine.GetParagraphID();
 
                         
-                        strWords += "</div>";
+                        strWords += "<div>";
  
                     }
 
@@ -218,6 +219,7 @@ namespace ePaper
             {
                 if (parLast != -1)
                 {
+                    strWords += "</div>";
                     parLast = -1;
                 }
             }

@@ -17,7 +17,7 @@ namespace ePaper
         {
             try
             {
-                retVal += "<customtoc pname=\"customtoc\">";
+                retVal = "<customtoc pname=\"customtoc\">";
                 doc = new PDFDoc(PDFFilePath);
                 // Needed before reading the contents of an encrypted document.
                 doc.InitSecurityHandler();

@@ -6,10 +6,13 @@ namespace ePaper
     public class clsGetFolderSize
     {
         public static int nFileCount = 0;
-        private static long sizeInBytes;
 
         public static long Size(string directory, bool deep)
         {
+            // Each call counts from zero and adds the totals of its subfolders, so nFileCount
+            // holds the last top-level call's count.
+            long sizeInBytes = 0;
+            int nCount = 0;
             DirectoryInfo di = new DirectoryInfo(directory);
 
             FileInfo[] files = di.GetFiles();
@@ -18,7 +21,7 @@ namespace ePaper
             {
                 FileInfo fi = files[i];
                 sizeInBytes += fi.Length;
-                nFileCount++;
+                nCount++;
             }
 
             if (deep)
@@ -27,10 +30,12 @@ namespace ePaper
                 for (int i = 0; i < dirs.Length; i++)
                 {
                     DirectoryInfo diSub = dirs[i];
-                    Size(diSub.FullName, deep);
+                    sizeInBytes += Size(diSub.FullName, deep);
+                    nCount += nFileCount;
                 }
             }
 
+            nFileCount = nCount;
             return sizeInBytes;
         }
     }

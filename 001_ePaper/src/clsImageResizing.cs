@@ -69,6 +69,7 @@ namespace ePaper
             }
             catch (Exception ex)
             {
+                sMessage = ex.Message;
             }
             finally
             {
@@ -110,6 +111,8 @@ namespace ePaper
                 g.InterpolationMode = InterpolationMode.HighQualityBilinear;
                 g.DrawImage(oImg, 0, 0, newWidth, newHeight);
             }
+            // The source image is released here; the caller keeps only the fitted one.
+            oImg.Dispose();
 
             return fittedSizeImg;
         }

@@ -1,4 +1,6 @@
 using System;
+using System.Net;
+using System.Web;
 
 namespace ePaper
 {
@@ -29,27 +31,27 @@ namespace ePaper
             strHTML = strHTML + " padding-left: 3px;";
             strHTML = strHTML + " width: 250px;";
             strHTML = strHTML + " border-top-width: 3px;";
-            strHTML = strHTML + " border-right-width-value: 3px;";
+            strHTML = strHTML + " border-right-width: 3px;";
             strHTML = strHTML + " border-right-width-ltr-source: physical;";
             strHTML = strHTML + " border-right-width-rtl-source: physical;";
             strHTML = strHTML + " border-bottom-width: 3px;";
-            strHTML = strHTML + " border-left-width-value: 3px;";
+            strHTML = strHTML + " border-left-width: 3px;";
             strHTML = strHTML + " border-left-width-ltr-source: physical;";
             strHTML = strHTML + " border-left-width-rtl-source: physical;";
             strHTML = strHTML + " border-top-style: solid;";
-            strHTML = strHTML + " border-right-style-value: solid;";
+            strHTML = strHTML + " border-right-style: solid;";
             strHTML = strHTML + " border-right-style-ltr-source: physical;";
             strHTML = strHTML + " border-right-style-rtl-source: physical;";
             strHTML = strHTML + " border-bottom-style: solid;";
-            strHTML = strHTML + " border-left-style-value: solid;";
+            strHTML = strHTML + " border-left-style: solid;";
             strHTML = strHTML + " border-left-style-ltr-source: physical;";
             strHTML = strHTML + " border-left-style-rtl-source: physical;";
             strHTML = strHTML + " border-top-color: #cccccc;";
-            strHTML = strHTML + " border-right-color-value: #cccccc;";
+            strHTML = strHTML + " border-right-color: #cccccc;";
             strHTML = strHTML + " border-right-color-ltr-source: physical;";
             strHTML = strHTML + " border-right-color-rtl-source: physical;";
             strHTML = strHTML + " border-bottom-color: #cccccc;";
-            strHTML = strHTML + " border-left-color-value: #cccccc;";
+            strHTML = strHTML + " border-left-color: #cccccc;";
             strHTML = strHTML + " border-left-color-ltr-source: physical;";
             strHTML = strHTML + " border-left-color-rtl-source: physical;";
             strHTML = strHTML + " }";
@@ -66,9 +68,9 @@ namespace ePaper
         {
 
             string strHTML = "";
-            // The address goes straight into a single-quoted JavaScript string inside a
-            // double-quoted attribute, so a quote in it ends the string or the attribute early.
-            strHTML = strHTML + " <div onClick=\"javascript:window.parent.location.href='" + newURL.ToString() + "'\" style=\"z-index:3;background:url(bg.gif); cursor:pointer; position:absolute;left:25px; top:65px; border: 0px solid red;white-space:pre;width:180px;height:100px;\">";
+            // The address is escaped for the single-quoted JavaScript string, then for the
+            // double-quoted attribute around it, so a quote in it stays part of the address.
+            strHTML = strHTML + " <div onClick=\"javascript:window.parent.location.href='" + WebUtility.HtmlEncode(HttpUtility.JavaScriptStringEncode(newURL.ToString())) + "'\" style=\"z-index:3;background:url(bg.gif); cursor:pointer; position:absolute;left:25px; top:65px; border: 0px solid red;white-space:pre;width:180px;height:100px;\">";
             strHTML = strHTML + " \t";
             strHTML = strHTML + " </div>";
             return strHTML;
@@ -83,9 +85,9 @@ namespace ePaper
         {
             string strHTML = "";
             strHTML = strHTML + @"&lt;iframe src=&quot;MiniViewer/MiniViewer.html&quot; frameborder=&quot;0&quot; height=&quot;180px;&quot; width=&quot;250px;&quot; scrolling=&quot;no&quot;&gt;";
-            // newURL is inserted as given; a double quote or ampersand in it is not turned into an
-            // entity, so it can break out of the enclosing value attribute.
-            strHTML = strHTML + @"&lt;div onClick=&quot;javascript:window.parent.location.href='" + newURL + @"'&quot;";
+            // newURL is escaped as in UserURLSection, then once more like the rest of this markup,
+            // so it stays inside the enclosing value attribute.
+            strHTML = strHTML + @"&lt;div onClick=&quot;javascript:window.parent.location.href='" + WebUtility.HtmlEncode(WebUtility.HtmlEncode(HttpUtility.JavaScriptStringEncode(newURL))) + @"'&quot;";
             strHTML = strHTML + @"style=&quot;z-index:3;background:url(bg.gif); cursor:pointer; position:absolute;left:25px; top:65px; border: 0px solid red;white-space:pre;width:180px;height:100px;&quot;&gt; &lt;/div&gt;";
             strHTML = strHTML + @"&lt;div style=&quot;z-index:2; position:relative; width:200px; height:200px; border: 0px solid #666;&quot; &gt;";
             strHTML = strHTML + @"&lt;object classid=&quot;clsid:d27cdb6e-ae6d-11cf-96b8-444553540000&quot; ";

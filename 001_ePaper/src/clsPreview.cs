@@ -104,7 +104,7 @@ namespace ePaper
                 if (System.IO.File.Exists(objFrmMain.oAppSettings.IntroductionImagePath))
                 {
                     checkFileExists(objFrmMain.oAppSettings.IntroductionImagePath);
-                    string Extension = Path.GetExtension(objFrmMain.oAppSettings.IntroductionImagePath);
+                    string Extension = Path.GetExtension(objFrmMain.oAppSettings.IntroductionImagePath).ToLower();
                     if (Extension != ".swf")
                     {
                         System.Drawing.Image orgImg = System.Drawing.Image.FromFile(objFrmMain.oAppSettings.IntroductionImagePath);
@@ -337,8 +337,9 @@ namespace ePaper
                         File.Copy(oMultimediaFilePath[iLoop].ToString(), clsFolderSettings.sPreviewPath + "\\" + DocID + "\\RES\\" + filename, true);
                     }
                 }
-                catch
+                catch (Exception sErr)
                 {
+                    System.Windows.Forms.MessageBox.Show(sErr.Message.ToString());
                 }
             }
         }

@@ -48,6 +48,9 @@ namespace ePaper
             this.nNumberOfPages = nTotalNumberofPage;
             this.sWordIndexOuptputFilePath = sOutputFilePath;            
             this.sPDFFilePath = sFilePath;
+            // Each call numbers its words from 0, and oArrayAllText[i] is the word numbered i.
+            nSequenceNumber = 0;
+            oArrayAllText.Clear();
             dt = new DataTable("WordsTable");
             dt.Columns.Add("pn");
             dt.Columns.Add("i");
@@ -111,7 +114,7 @@ namespace ePaper
                     sPageText = IDE.Value.ToString();
                     bool SkipPage = true;
                     //Convert string to stream                      
-                    byte[] byteArray = Encoding.ASCII.GetBytes(sPageText);
+                    byte[] byteArray = Encoding.UTF8.GetBytes(sPageText);
                     MemoryStream stream = new MemoryStream(byteArray);
                     using (StreamReader oStreamReader = new StreamReader(stream))
                     {
@@ -151,8 +154,8 @@ namespace ePaper
                                             dr["sl"] = false;
                                         dr["word"] = clsUtility.RemoveSpecialCharacters(arrWords[nWordCount].ToString()).ToLower();
                                         dt.Rows.Add(dr);
-                                        // Original word text is kept in reading order, aligned by
-                                        // position with the rows added here.
+                                        // Original word text is kept in reading order, so its
+                                        // position is the row's sequence number.
                                         oArrayAllText.Add(clsUtility.ConvertSpecialCharaterXml(arrWords[nWordCount].ToString()));
                                         nSequenceNumber++;
                                         SkipPage = false;
@@ -198,14 +201,14 @@ namespace ePaper
 
         private void getWordIndexXML()
         {
-            // Sorting by word reorders the rows, yet the loop below writes the original texts by
-            // row position, not by sequence number.
+            // Sorting by word reorders the rows, so each row takes its original text by its
+            // sequence number.
             dt.DefaultView.Sort = "word";
             dt = dt.DefaultView.ToTable();
-            for (int i = 0; i < oArrayAllText.Count; i++)
+            for (int i = 0; i < dt.Rows.Count; i++)
             {
                 if (!USER_Intrupted)
-                    dt.Rows[i]["o"] = oArrayAllText[i].ToString();
+                    dt.Rows[i]["o"] = oArrayAllText[Convert.ToInt32(dt.Rows[i]["i"])].ToString();
                 else
                 {
                     break;

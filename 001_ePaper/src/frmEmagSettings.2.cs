@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Data;
+using System.Linq;
 using System.Xml;
 using System.Drawing;
 using System.Windows.Forms;
@@ -365,6 +366,7 @@ namespace ePaper
                                            objFrmMain.currentDocument.oDocSettings.Publisher + "\\AV";
             // Modal: this method returns only after the manager is closed.
             frmLVideoManager.ShowDialog();
+            frmLVideoManager.Dispose();
         }
 
         //Add Table of Content pages (Content tab)
@@ -473,6 +475,8 @@ namespace ePaper
         private void dgvTOC_UserDeletingRow(object sender, DataGridViewRowCancelEventArgs e)
         {
             dgvTOC.Rows.RemoveAt(e.Row.Index);
+            // The row is already removed, so the grid must not delete another one.
+            e.Cancel = true;
         }
 
 
@@ -496,7 +500,9 @@ namespace ePaper
             if (docXML.DocumentElement["customtoc"].ChildNodes.Count > 0)
             {
                 oxmlNode = docXML.DocumentElement["customtoc"].SelectNodes("content");
-                foreach (XmlNode node in oxmlNode)
+                // The nodes are copied out first, because removing them while the selection is
+                // walked would stop it after the first one.
+                foreach (XmlNode node in oxmlNode.Cast<XmlNode>().ToList())
                 {
 
                     docXML.DocumentElement["customtoc"].RemoveChild(node);
@@ -506,7 +512,8 @@ namespace ePaper
 
             XmlNode oCustomTOC;
             oCustomTOC = docXML.DocumentElement["customtoc"];
-            for (int i = 0; i < dgvTOC.RowCount; i++)
+            // The grid's new-row line, always the last row, is not a TOC entry.
+            for (int i = 0; i < dgvTOC.RowCount && !dgvTOC.Rows[i].IsNewRow; i++)
             {
                 //adding content
                 XmlNode oContent;
@@ -593,7 +600,7 @@ namespace ePaper
                 Settings_ViewerSettings_chkenableContents.Checked = true;
             }
 
-            if ((dgvTOC.RowCount > 0) && (objFrmMain.oAppSettings.ExtractBookmark))
+            if ((dgvTOC.RowCount > 0) && !dgvTOC.Rows[0].IsNewRow && (objFrmMain.oAppSettings.ExtractBookmark))
             {
                 rdbTOCIndex.Checked = true;
                 Settings_ViewerSettings_chkenableContents.Checked = true;

@@ -226,9 +226,9 @@ namespace ePaper
             objFrmMain.currentDocument.oSkinSettings.EmailHost = txtHostName.Text.ToString();
             objFrmMain.currentDocument.oSkinSettings.EmailUserName = txtUsername.Text.ToString();
             objFrmMain.currentDocument.oSkinSettings.EmailPassword = txtPassword.Text.ToString();
-            // The port must fit in an Int16, so values 32768 to 65535 overflow and throw. An empty
-            // port box also throws, because validateBlankField does not check it.
-            objFrmMain.currentDocument.oSkinSettings.EmailPort = Convert.ToInt16(txtPort.Text);
+            // Any port up to 65535 fits. An empty box is refilled with "20" by textChanged when it
+            // loses focus.
+            objFrmMain.currentDocument.oSkinSettings.EmailPort = Convert.ToInt32(txtPort.Text);
             objFrmMain.currentDocument.oSkinSettings.EnableEmailSSL = Convert.ToBoolean(chkUseEMailSSL.Checked);
         }
 
@@ -310,6 +310,7 @@ namespace ePaper
                         // closes.
                         frmIntro.numberOfPages = oDocument.getNumPages();
                         frmIntro.ShowDialog();
+                        frmIntro.Dispose();
 
                         //Genrate the Intro Images
                         SWFTools objSWFTools = new SWFTools();
@@ -349,9 +350,9 @@ namespace ePaper
 
         private void textChanged(object sender, EventArgs e)
         {
-            // The pattern is not anchored, so any text that contains a digit from 1 to 9 passes.
-            // "a5" is accepted, while "0" and "" are rejected and replaced with "20".
-            Regex objNaturalNumber = new Regex("0*[1-9][0-9]*");
+            // The pattern is anchored, so only digits with one from 1 to 9 pass. "a5", "0" and ""
+            // are rejected and replaced with "20".
+            Regex objNaturalNumber = new Regex("^0*[1-9][0-9]*$");
             if (!(objNaturalNumber.IsMatch(((TextBox)sender).Text)) || (((TextBox)sender).Text == ""))
             {
                 MessageBox.Show("Invalid Value,Please Fill Numeric Value");
@@ -549,6 +550,10 @@ namespace ePaper
             showPreview(false);
         }
 
+        // Set while a preview error is shown, so the activation that closing its box brings does
+        // not rebuild the preview and show the same error again.
+        private bool bPreviewErrorShown = false;
+
         /// <summary>
         /// Every preview writes the current form values into the document first. On load the
         /// preview is initialised; otherwise only the skin settings are refreshed. If anything
@@ -569,6 +574,7 @@ namespace ePaper
             catch (Exception ex)
             {
                 webBrowserPreview.Url = new Uri(Application.StartupPath + "\\Preview\\help.html");
+                bPreviewErrorShown = true;
                 MessageBox.Show("Error :" + ex.Message.ToString());
             }
         }
@@ -590,13 +596,17 @@ namespace ePaper
 
         /// <summary>
         /// The language texts are refilled and the preview is rebuilt every time the form is
-        /// activated, including when focus returns from a dialog.
+        /// activated, including when focus returns from a dialog, but not from the preview's own
+        /// error box.
         /// </summary>
         private void frmEmagSettings_Activated(object sender, EventArgs e)
         {
             objLanguage.FillHtmlHelp(this);
             objLanguage.FillLanguageText(this, clsLanguageSetting.LangSelect.ToString());
-            showPreview(false);
+            if (bPreviewErrorShown)
+                bPreviewErrorShown = false;
+            else
+                showPreview(false);
         }
 
        

@@ -51,8 +51,8 @@ namespace ePaper
                 switch (objFrmMain.oAppSettings.ExportOption)
                 {
                     case "Windows":
-                        // Any failure to start the reader, such as a missing file, is swallowed,
-                        // so the user sees no message.
+                        // Any failure to start the reader, such as a missing file, is shown to
+                        // the user.
                         System.Diagnostics.Process.Start((objFrmMain.oAppSettings.NewTitleFolderPath + "\\SeltafenReader.exe").Replace('\\', System.IO.Path.DirectorySeparatorChar));
                         break;
                     case "HTML":
@@ -61,7 +61,10 @@ namespace ePaper
                 }
 
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message.ToString(), "Error");
+            }
 
         }
 
@@ -147,9 +150,13 @@ namespace ePaper
              // it is.
              if (result == 0)
              {
+                 // An open welcome form is shown again instead of a second one.
                  foreach (Form frm in Application.OpenForms)
                      if (frm.Name == "frmWelcome")
+                     {
                          frm.Show();
+                         return;
+                     }
                  frmWelcome objFrmWelcome = new frmWelcome();
                  objFrmWelcome.MdiParent = this.MdiParent;
                  objFrmWelcome.Show();

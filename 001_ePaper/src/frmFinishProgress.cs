@@ -211,6 +211,8 @@ namespace ePaper
                     }
                     catch (Exception ex)
                     {
+                        // A missing folder or settings file ends the publish with its error.
+                        throw;
                     }
                 }
                 else
@@ -548,6 +550,9 @@ namespace ePaper
                 }
                 catch (Exception ex)
                 {
+                    // The caller's stage reports the failure instead of publishing without these
+                    // files.
+                    throw;
                 }
             }
         }

@@ -5,6 +5,7 @@ using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
 using System.IO;
+using System.Security.Cryptography;
 using EnterpriseDT;
 using EnterpriseDT.Net.Ftp;
 using Utils.MessageBoxExLib;
@@ -221,7 +222,7 @@ namespace ePaper
             profileName.AppendChild(userName);
 
             System.Xml.XmlElement password = doc.CreateElement("", "userpassword", "");
-            System.Xml.XmlText textPassword = doc.CreateTextNode(txtPassword.Text.Trim());
+            System.Xml.XmlText textPassword = doc.CreateTextNode(ProtectPassword(txtPassword.Text.Trim()));
             password.AppendChild(textPassword);
             profileName.AppendChild(password);
 
@@ -268,11 +269,32 @@ namespace ePaper
             profileName.AppendChild(userName);
 
             System.Xml.XmlElement password = doc.CreateElement("", "userpassword", "");
-            System.Xml.XmlText textPassword = doc.CreateTextNode(txtPassword.Text.Trim());
+            System.Xml.XmlText textPassword = doc.CreateTextNode(ProtectPassword(txtPassword.Text.Trim()));
             password.AppendChild(textPassword);
             profileName.AppendChild(password);
 
             doc.Save(sprofilePath);
+        }
+
+        /// <summary>
+        /// Profile passwords are stored encrypted for the current user. A password saved in plain
+        /// text by an earlier version is read as it is.
+        /// </summary>
+        private static string ProtectPassword(string sPassword)
+        {
+            return Convert.ToBase64String(ProtectedData.Protect(System.Text.Encoding.UTF8.GetBytes(sPassword), null, DataProtectionScope.CurrentUser));
+        }
+
+        private static string UnprotectPassword(string sStored)
+        {
+            try
+            {
+                return System.Text.Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(sStored), null, DataProtectionScope.CurrentUser));
+            }
+            catch (Exception)
+            {
+                return sStored;
+            }
         }
         private bool ValidateForm()
         {
@@ -394,11 +416,10 @@ namespace ePaper
                             // Upload tab. False fills the edit fields and locks the profile name.
                             if (bUpload)
                             {
-                                objFtpSettings.Password = node.ChildNodes[5].InnerText.ToString();
+                                objFtpSettings.Password = UnprotectPassword(node.ChildNodes[5].InnerText.ToString());
                                 objFtpSettings.Username = node.ChildNodes[4].InnerText.ToString();
-                                // Convert.ToInt16 throws on non-numeric text and on values above
-                                // 32767, so a stored port above that range fails here.
-                                objFtpSettings.Port = System.Convert.ToInt16(node.ChildNodes[2].InnerText.ToString());
+                                // Convert.ToInt32 throws on non-numeric text.
+                                objFtpSettings.Port = System.Convert.ToInt32(node.ChildNodes[2].InnerText.ToString());
                                 objFtpSettings.Host = node.ChildNodes[1].InnerText.ToString();
                                 objFtpSettings.TargetFolder = node["sitefolder"].InnerText.ToString();
 
@@ -413,7 +434,7 @@ namespace ePaper
                                               "Site Folder   :" + node["sitefolder"].InnerText.ToString() + Environment.NewLine +
                                               "Passive Mode  :" + sPassive + Environment.NewLine +
                                               "Username      :" + node.ChildNodes[4].InnerText.ToString() + Environment.NewLine +
-                                              "Password      :" + node.ChildNodes[5].InnerText.ToString();
+                                              "Password      :" + "********";
 
                                 txtProfileSettings.Text = sText;
                             }
@@ -428,7 +449,7 @@ namespace ePaper
                                 else
                                     chkPassiveMode.Checked = false;
                                 txtUsername.Text = node.ChildNodes[4].InnerText.ToString();
-                                txtPassword.Text = node.ChildNodes[5].InnerText.ToString();
+                                txtPassword.Text = UnprotectPassword(node.ChildNodes[5].InnerText.ToString());
                                 txtName.Text = node["sitefolder"].InnerText.ToString();
                                 // Locking the name marks edit mode. Ok then skips saving, and
                                 // Update rewrites the profile with this name.
@@ -448,6 +469,7 @@ namespace ePaper
                 prgTestProfile.Visible = true;
                 prgTestProfile.Value = 0;
                 profileTimer.Enabled = true;
+                profileTimer.Tick -= new EventHandler(profileTimer_Tick);
                 profileTimer.Tick += new EventHandler(profileTimer_Tick);
                 // The connection test runs on its own thread, so the form keeps painting while
                 // Connect blocks.
@@ -476,9 +498,8 @@ namespace ePaper
                 objConn.ServerAddress = txtHostName.Text.Trim();
                 objConn.UserName = txtUsername.Text.Trim();
                 objConn.Password = txtPassword.Text.Trim();
-                // The port is parsed as Int16, so "65000" throws and is reported as a connection
-                // error. The cast only widens it to int.
-                objConn.ServerPort = (int)System.Convert.ToInt16(txtPort.Text.Trim());
+                // Non-numeric text throws and is reported as a connection error.
+                objConn.ServerPort = System.Convert.ToInt32(txtPort.Text.Trim());
                 if (chkPassiveMode.Checked)
                     objConn.ConnectMode = FTPConnectMode.PASV;
                 else
@@ -505,10 +526,12 @@ namespace ePaper
 
         private void Reset(bool bReset)
         {
-            // Reset is called from the test thread, so the hide goes through Invoke.
+            // Reset is called from the test thread, so the hide goes through Invoke. The timer
+            // stops with the test.
             this.Invoke(new MethodInvoker(delegate
             {
                 prgTestProfile.Visible = false;
+                profileTimer.Enabled = false;
             }));
 
             if (bReset)
@@ -548,7 +571,8 @@ namespace ePaper
         private void cmbUploadProfile_SelectedIndexChanged(object sender, EventArgs e)
         {
             // The blank entry clears the summary instead of looking up a profile named "".
-            if (cmbUploadProfile.SelectedItem.ToString() != "")
+            // No selection, as while the items are refilled, also clears it.
+            if (cmbUploadProfile.SelectedItem != null && cmbUploadProfile.SelectedItem.ToString() != "")
                 PopulateEditFieldValues(cmbUploadProfile.SelectedItem.ToString(), true);
             else
                 txtProfileSettings.Text = string.Empty;
@@ -595,7 +619,7 @@ namespace ePaper
             {
                 objmsgBox = ShowMessageBoxLanguage(objLanguage.GetLangMessageId("MSG_SELECT_PROFILE", clsLanguageSetting.LangSelect.ToString()));
                 objmsgBox.Show();
-                cmbEditProfile.Focus();
+                cmbUploadProfile.Focus();
                 return false;
             }
             return bFlag;
@@ -641,7 +665,7 @@ namespace ePaper
                         else
                             node.ChildNodes[3].InnerText = "off";
                         node.ChildNodes[4].InnerText = txtUsername.Text.Trim();
-                        node.ChildNodes[5].InnerText = txtPassword.Text.Trim();
+                        node.ChildNodes[5].InnerText = ProtectPassword(txtPassword.Text.Trim());
                         node["sitefolder"].InnerText = txtName.Text.Trim();
                     }
                 }
@@ -918,15 +942,18 @@ namespace ePaper
         }
         void ftpProgress1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            this.btnCancel.Enabled = false;
+            this.btn_Cancel.Enabled = false;
 
             // The bar is reset before checking the result, so it ends at 0 for error, cancel and
             // success alike.
             ResetProgressBar();
-            // An error takes priority over Cancelled. The full exception text is shown and the
-            // buttons are left as they were.
+            // An error takes priority over Cancelled. The full exception text is shown and Upload
+            // is enabled again for a retry.
             if (e.Error != null)
+            {
                 MessageBox.Show(e.Error.ToString(), "FTP error");
+                ResetState();
+            }
             else
                 if (e.Cancelled)
                 {

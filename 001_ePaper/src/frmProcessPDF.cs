@@ -279,10 +279,21 @@ namespace ePaper
                         {
                             objFrmMain.oAppSettings.RequiredResize = true;
                             oImageResizing = new clsImageResizing();
-                            // All page images are shrunk to the smallest height and width found.
-                            // The images here were taken from the rendered list before any resize.
-                            oImageResizing.resizeImages(nMinPageHeight, nMinPageWidth, progressCallBack, ref sMsg, clsFolderSettings.sPageImagesTempFilePath.ToString());
+                            // All page images are shrunk to the smallest height and width found,
+                            // and the rendered list takes that size for the page XML and links.
+                            // A failed resize is shown and the form goes back.
+                            oImageResizing.resizeImages(nMinPageHeight, nMinPageWidth, progressCallBack, ref sMessage, clsFolderSettings.sPageImagesTempFilePath.ToString());
+                            if (checkCancellationFlag(sMessage))
+                            {
+                                MessageBox.Show(sMessage);
+                                goBack();
+                            }
                             IsResized = true;
+                            foreach (DigitalFlip.Core.Page oPage in pageImageList)
+                            {
+                                oPage.Height = nMinPageHeight;
+                                oPage.Width = nMinPageWidth;
+                            }
                         }
 
                         if (ePaper.Class.LicenseManager.getInstance().DemoMode)

@@ -234,8 +234,17 @@ namespace ePaper
                         {
                             objMDIMain.oAppSettings.RequiredResize = true;
                             oImageResizing = new clsImageResizing();
-                            oImageResizing.resizeImages(nMinPageHeight, nMinPageWidth, progressCallBack, ref sMsg, clsFolderSettings.sPageImagesTempFilePath.ToString());
+                            oImageResizing.resizeImages(nMinPageHeight, nMinPageWidth, progressCallBack, ref sMessage, clsFolderSettings.sPageImagesTempFilePath.ToString());
+                            // A failed resize leaves its message for generateImages to show.
+                            if (checkCancellationFlag(sMessage))
+                                return;
                             IsResized = true;
+                            // The page XML and links take the resized size.
+                            foreach (Page oPage in pageImageList)
+                            {
+                                oPage.Height = nMinPageHeight;
+                                oPage.Width = nMinPageWidth;
+                            }
                         }
                         if (ePaper.Class.LicenseManager.getInstance().DemoMode == true)
                             DrawText();

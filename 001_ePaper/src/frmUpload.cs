@@ -327,10 +327,10 @@ namespace ePaper
                 frmMain frmMain = (frmMain)MdiParent;
                 if (txtFiletoImport.Text != "")
                 {
-                    bool blcheckpath = clsUtility.IsValidPath(txtFiletoImport.Text);
+                    bool blcheckpath = clsUtility.IsValidPath(txtFiletoImport.Text.Trim());
                     if (blcheckpath == true)
                     {
-                        frmMain.oAppSettings.FilePath = txtFiletoImport.Text;
+                        frmMain.oAppSettings.FilePath = txtFiletoImport.Text.Trim();
                         frmProcessPDFSettings frmprocesspdfsettings = new frmProcessPDFSettings();
                         // The settings form joins the same MDI parent. This form is not closed, so
                         // it stays open behind the new one.

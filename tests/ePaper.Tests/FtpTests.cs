@@ -93,16 +93,21 @@ namespace ePaper.Tests
             Find<Button>(oFtp, "btnOk").PerformClick();
             Find<TabControl>(oFtp, "tabFtp").SelectedIndex = 0;
             Fill(oFtp, "second", "localhost");
+            Find<TextBox>(oFtp, "txtPort").Text = "40000";
             Find<Button>(oFtp, "btnOk").PerformClick();
             XmlDocument oXml = new XmlDocument();
             oXml.Load(sProfiles);
             Assert.Equal(2, oXml.SelectNodes("ftpdetails/profilename").Count);
             Assert.Equal("localhost", oXml.SelectSingleNode("ftpdetails/profilename[@name='second']/hostname").InnerText);
             Assert.Equal(3, Find<ComboBox>(oFtp, "cmbUploadProfile").Items.Count);
+            Assert.NotEqual("secret", oXml.SelectSingleNode("ftpdetails/profilename[@name='second']/userpassword").InnerText);
 
             Find<ComboBox>(oFtp, "cmbUploadProfile").SelectedItem = "second";
+            Assert.Contains("40000", Find<TextBox>(oFtp, "txtProfileSettings").Text);
+            Assert.DoesNotContain("secret", Find<TextBox>(oFtp, "txtProfileSettings").Text);
             Find<Button>(oFtp, "btnEditProfile").PerformClick();
             Assert.Equal("localhost", Find<TextBox>(oFtp, "txtHostName").Text);
+            Assert.Equal("secret", Find<TextBox>(oFtp, "txtPassword").Text);
             Find<TextBox>(oFtp, "txtHostName").Text = "127.0.0.2";
             Assert.NotNull(Ui.CloseModal(() => Find<Button>(oFtp, "btnUpdate").PerformClick()));
             oXml.Load(sProfiles);

@@ -41,6 +41,9 @@ namespace ePaper.Tests
             for (int i = 1; i <= 3; i++)
                 Assert.True(File.Exists(Path.Combine(sFolder, "HTML", "Page_" + i + ".html")));
             Assert.Contains("Page three heading", File.ReadAllText(Path.Combine(sFolder, "HTML", "Page_3.html")));
+            XmlDocument oPage = new XmlDocument();
+            oPage.Load(Path.Combine(sFolder, "HTML", "Page_3.html"));
+            Assert.Contains("Page three heading", oPage.SelectSingleNode("/html/body/div/div").InnerText);
         }
 
         [Fact]

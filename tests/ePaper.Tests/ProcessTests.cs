@@ -43,6 +43,28 @@ namespace ePaper.Tests
         }
 
         [Fact]
+        public void PagesResizedToTheSmallestSizeKeepThatSizeInTheDocument()
+        {
+            string sPdf = SamplePdf.Create(SamplePdf.NewFolder(), "sizes", 612, 792, 500, 700, 612, 792);
+            frmMain oMain = Ui.ShowMain();
+            oMain.oAppSettings.FilePath = sPdf;
+            oMain.oAppSettings.NewImageResolution = 72;
+            Ui.Show(oMain, new frmProcessPDF());
+            string sCaption = new clsLanguage().GetLangMessageId("MSG_INFORMATION", "eng.txt");
+            Ui.Pump(() => Ui.Dialog(sCaption) != null && Ui.Dialog(sCaption).Visible, 60);
+            Form oBox = Ui.Dialog(sCaption);
+            oBox.Invoke(new MethodInvoker(() => ((Button)oBox.Controls[0].Controls[1].Controls[0]).PerformClick()));
+            Ui.Pump(() => Ui.Child<frmCreateEmag>(oMain) != null, 120);
+
+            using (System.Drawing.Image oPage = System.Drawing.Image.FromFile(Startup(Path.Combine("temp", "pages", "Page_1.jpg"))))
+            {
+                Assert.Equal(oPage.Width.ToString(), oMain.currentDocument.getDocXMLString().Split(new[] { "<pagewidth pname=\"pagewidth\">" }, System.StringSplitOptions.None)[1].Split('<')[0]);
+                Assert.Equal(oPage.Width, oMain.currentDocument.oDocSettings.DocWidth);
+            }
+            oMain.Close();
+        }
+
+        [Fact]
         public void APdfWithOnePageIsRefused()
         {
             string sPdf = SamplePdf.Create(SamplePdf.NewFolder(), "single", 612, 792);

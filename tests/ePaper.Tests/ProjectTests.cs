@@ -14,6 +14,9 @@ namespace ePaper.Tests
             oMain.currentDocument.oSkinSettings.ToolbarColor = "FF0000";
             oMain.currentDocument.oSkinSettings.EmailScript = "ASP";
             oMain.currentDocument.oSkinSettings.EnablePrint = false;
+            oMain.currentDocument.oSkinSettings.IsOffline = true;
+            oMain.currentDocument.oSkinSettings.EnableOffline = false;
+            oMain.currentDocument.oSkinSettings.CartURL = "cart.html";
             new clsPreview(oMain).IntializePreview();
             string sDocID = oMain.currentDocument.oDocSettings.DocID;
             Assert.Equal(0, oMain.UserSavingProject());
@@ -32,6 +35,9 @@ namespace ePaper.Tests
             Assert.Equal("FF0000", oDoc.oSkinSettings.ToolbarColor);
             Assert.Equal("ASP", oDoc.oSkinSettings.EmailScript);
             Assert.False(oDoc.oSkinSettings.EnablePrint);
+            Assert.True(oDoc.oSkinSettings.IsOffline);
+            Assert.False(oDoc.oSkinSettings.EnableOffline);
+            Assert.Equal("cart.html", oDoc.oSkinSettings.CartURL);
             Assert.Contains("label=\"Chapter Two\" gotopage=\"3\"", oDoc.getDocXMLString());
             Assert.True(File.Exists(oOpened.oAppSettings.FilePath.Replace('\\', '/')));
             Assert.True(File.Exists(Path.Combine(clsFolderSettings.sPageImagesTempFilePath.Replace('\\', '/'), "Page_3.jpg")));

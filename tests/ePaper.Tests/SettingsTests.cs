@@ -39,6 +39,9 @@ namespace ePaper.Tests
             btnNext.PerformClick();
             Application.DoEvents();
             Assert.NotNull(Ui.Child<frmEditSave>(oMain));
+            string sEmbed = oWizard.changeMiniFlipperURL("http://www.example.com/reader's-corner/", "");
+            Assert.DoesNotContain("reader's", sEmbed);
+            Assert.Contains("reader\\u0027s", sEmbed);
             XmlDocument oDocument = new XmlDocument();
             oDocument.Load(Preview(oMain, "document.xml"));
             Assert.Equal("My Book", oDocument.DocumentElement["title"].InnerText);
@@ -53,6 +56,12 @@ namespace ePaper.Tests
             frmMain oMain = Ui.Process(SamplePdf.Create(SamplePdf.NewFolder(), "book", 612, 792, 612, 792, 612, 792), true);
             frmEmagSettings oSettings = Ui.Show(oMain, new frmEmagSettings());
             Find<TextBox>(oSettings, "Settings_GeneralSettings_txtDocPublisher").Text = "Acme";
+            Find<TextBox>(oSettings, "Settings_GeneralSettings_txtDocPublication").Text = "Books & More";
+            Find<TextBox>(oSettings, "txtPort").Text = "40000";
+            TextBox txtAdvW = Find<TextBox>(oSettings, "txtAdvW");
+            txtAdvW.Text = "a5";
+            Assert.NotNull(Ui.CloseModal(() => typeof(Control).GetMethod("OnLeave", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(txtAdvW, new object[] { System.EventArgs.Empty })));
+            Assert.Equal("20", txtAdvW.Text);
             Find<CheckBox>(oSettings, "Settings_ViewerSettings_chkenablesearch").Checked = false;
             Find<RadioButton>(oSettings, "rdbASPMail").Checked = true;
             Find<TabControl>(oSettings, "tabControleMagSettings").SelectedIndex = 3;
@@ -65,6 +74,10 @@ namespace ePaper.Tests
 
             string sXml = oMain.currentDocument.getDocXMLString();
             Assert.Contains("<publisher pname=\"publisher\" id=\"0\">Acme</publisher>", sXml);
+            XmlDocument oDocument = new XmlDocument();
+            oDocument.LoadXml(sXml);
+            Assert.Equal("Books & More", oDocument.DocumentElement["publication"].InnerText);
+            Assert.Equal(40000, oMain.currentDocument.oSkinSettings.EmailPort);
             Assert.Matches("label=\"Chapter One\"[^>]*/>\\s*<content[^>]*label=\"Sample Chapter\" gotopage=\"1\"/>\\s*<content[^>]*label=\"Chapter Two\" gotopage=\"3\"", sXml);
             Assert.Contains("<enablesearch pname=\"enablesearch\">False</enablesearch>", oMain.currentDocument.getSkinSettingsXMLString());
             Assert.Contains("<sendmailfilename pname=\"sendmailfilename\">sendmail.asp</sendmailfilename>", oMain.currentDocument.getSkinSettingsXMLString());

@@ -23,7 +23,7 @@ namespace ePaper.Class
             MessageBoxEx msg = MessageBoxExManager.CreateMessageBox(null);
             msg.Caption = objLanguage.GetLangMessageId("MSG_INFORMATION", clsLanguageSetting.LangSelect.ToString()).ToString();
             msg.Text = sText;
-            msg.Icon = MessageBoxExIcon.Stop;
+            msg.Icon = MessageBoxExIcon.Information;
             msg.AddButton(NoButton);
             return msg;
         }

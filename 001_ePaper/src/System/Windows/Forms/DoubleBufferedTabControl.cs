@@ -23,10 +23,11 @@ namespace System.Windows.Forms
             SetStyle(ControlStyles.UserPaint, false);
             base.OnPaint(pevent);
             Rectangle rect = pevent.ClipRectangle; 
-            Graphics.FromImage(buffer).Clear(SystemColors.Control);
+            using (Graphics g = Graphics.FromImage(buffer))
+                g.Clear(SystemColors.Control);
  
             if (rect.Width > 0 && rect.Height > 0)
-                DrawToBitmap(buffer, new Rectangle(0, 0, Width, rect.Height));
+                DrawToBitmap(buffer, new Rectangle(0, 0, Width, Height));
             pevent.Graphics.DrawImageUnscaled(buffer, 0, 0);
             SetStyle(ControlStyles.UserPaint, true);
         }
@@ -34,8 +35,11 @@ namespace System.Windows.Forms
         protected override void OnResize(EventArgs e)
         {
             base.OnResize(e);
-            // buffer is recreated on every resize so it always matches the control's current size.
-            buffer = new Bitmap(Width, Height);
+            // buffer is recreated on every resize so it always matches the control's current size;
+            // a zero size still gets a 1x1 bitmap.
+            if (buffer != null)
+                buffer.Dispose();
+            buffer = new Bitmap(Math.Max(Width, 1), Math.Max(Height, 1));
         }
     }
 
