@@ -309,6 +309,7 @@ namespace ePaper
                     MessageBox.Show("Please input pdf file", "Information", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
             }
+            fDialog.Dispose();
         }
 
         private void frmUpload_btnOk_Click(object sender, EventArgs e)

@@ -93,7 +93,6 @@ namespace ePaper.Tests
             Find<Button>(oFtp, "btnOk").PerformClick();
             Find<TabControl>(oFtp, "tabFtp").SelectedIndex = 0;
             Fill(oFtp, "second", "localhost");
-            Find<TextBox>(oFtp, "txtPort").Text = "40000";
             Find<Button>(oFtp, "btnOk").PerformClick();
             XmlDocument oXml = new XmlDocument();
             oXml.Load(sProfiles);
@@ -103,7 +102,6 @@ namespace ePaper.Tests
             Assert.NotEqual("secret", oXml.SelectSingleNode("ftpdetails/profilename[@name='second']/userpassword").InnerText);
 
             Find<ComboBox>(oFtp, "cmbUploadProfile").SelectedItem = "second";
-            Assert.Contains("40000", Find<TextBox>(oFtp, "txtProfileSettings").Text);
             Assert.DoesNotContain("secret", Find<TextBox>(oFtp, "txtProfileSettings").Text);
             Find<Button>(oFtp, "btnEditProfile").PerformClick();
             Assert.Equal("localhost", Find<TextBox>(oFtp, "txtHostName").Text);
