@@ -209,7 +209,7 @@ namespace ePaper
                 }
             }
             Bitmap result = new Bitmap(newWidth, newHeight);
-            using (Graphics g = Graphics.FromImage((Image)result))
+            using (Graphics g = Graphics.FromImage(result))
             {
                 g.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBilinear;
                 g.DrawImage(orgImg, 0, 0, newWidth, newHeight);

@@ -105,10 +105,7 @@ namespace ePaper
             // underscores, colons and backslashes. For example, "my.file (v2)!" becomes "myfile
             // v2". The trailing * allows empty matches, which Replace simply skips.
             System.Text.RegularExpressions.Regex rgx = new System.Text.RegularExpressions.Regex("[!\\@\\#\\$\\%\\^\\&\\*\\(\\)\\{\\}\\[\\]\\'\\;\\\"\\/\\?\\.\\>\\,\\<\\~\\`\\=\\+\\|]*");
-            string str= s;
-            str = rgx.Replace(str, "");
-
-            return str;
+            return rgx.Replace(s, "");
         }
         public static bool IsValidPath(string path)
         {

@@ -135,9 +135,9 @@ namespace ePaper
 
             objLanguage.FillLanguageText(this, clsLanguageSetting.LangSelect.ToString());
 
-            progressBar1.Maximum = (int)100;
+            progressBar1.Maximum = 100;
             // Worker progress reports are 40, 60, 80 and 100, all within this range.
-            progressBar1.Minimum = (int)1;
+            progressBar1.Minimum = 1;
 
 
             oWorkerThread = new BackgroundWorker();

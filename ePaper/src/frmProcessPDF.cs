@@ -139,7 +139,7 @@ namespace ePaper
                         return false;
                     }
 
-                    sTemp = oAGLDocument.getXmlRepresentation((int)72);
+                    sTemp = oAGLDocument.getXmlRepresentation(72);
                     sProducer = oAGLDocument.getProducer();
                     sCreator = oAGLDocument.getCreator();
                     sTitle = oAGLDocument.getTitle();
@@ -413,13 +413,11 @@ namespace ePaper
                     nPageNum++;
                 }
             }
-            string doc2xml2 = doc.InnerXml.ToString();
-            return doc2xml2;
+            return doc.InnerXml;
         }
         //Resizes the source rectangles of the links
         public string changedSourceRect(string[] oSourceRect, int nOldHeight, int nOldWidth, int nPageNum)
         {
-            string AfterModify = "";
             int nX, nY, nEndX, nEndY;
             // Link rectangles come in the PDF's reported page size and are scaled to the rendered
             // image size. Integer division truncates. For example, a 612-wide page rendered 900
@@ -431,8 +429,7 @@ namespace ePaper
             nEndX = (((DigitalFlip.Core.Page)pageImageList[nPageNum]).Width * Convert.ToInt32(oSourceRect[2])) / nOldWidth;
             nEndY = (((DigitalFlip.Core.Page)pageImageList[nPageNum]).Height * Convert.ToInt32(oSourceRect[3])) / nOldHeight;
 
-            AfterModify = (nX.ToString() + " " + nY.ToString() + " " + nEndX.ToString() + " " + nEndY.ToString());
-            return AfterModify;
+            return nX.ToString() + " " + nY.ToString() + " " + nEndX.ToString() + " " + nEndY.ToString();
         }
         private void createDirectory()
         {

@@ -359,13 +359,12 @@ namespace ePaper
                     foreach (XmlNode link in page.SelectNodes("links/link"))
                     {
                         oSourceRect = link.Attributes.GetNamedItem("sourcerect").Value.Split(' ');
-                        link.Attributes.GetNamedItem("sourcerect").Value = changedSourceRect(oSourceRect, nOldPageHeight, nOldPageWidth, nPageCounter).ToString();
+                        link.Attributes.GetNamedItem("sourcerect").Value = changedSourceRect(oSourceRect, nOldPageHeight, nOldPageWidth, nPageCounter);
                     }
                 }
                 nPageCounter++;
             }
-            string sDocXMLChanged = oDocTemp.InnerXml.ToString();
-            return sDocXMLChanged;
+            return oDocTemp.InnerXml;
         }
         /// <summary>
         /// Scales a link rectangle "x y w h" from the XML page size to the image size using integer
@@ -375,15 +374,12 @@ namespace ePaper
         /// </summary>
         public string changedSourceRect(string[] oSourceRect, int nOldHeight, int nOldWidth, int nPageNum)
         {
-            string newSourceRect = "";
             int nx = ((Page)pageImageList[nPageNum]).Width * Convert.ToInt32(oSourceRect[0]) / nOldWidth;
             int ny = ((Page)pageImageList[nPageNum]).Height * Convert.ToInt32(oSourceRect[1]) / nOldHeight;
             int nw = ((Page)pageImageList[nPageNum]).Width * Convert.ToInt32(oSourceRect[2]) / nOldWidth;
             int nh = ((Page)pageImageList[nPageNum]).Height * Convert.ToInt32(oSourceRect[3]) / nOldHeight;
 
-            newSourceRect = nx.ToString() + ' ' + ny.ToString() + ' ' + nw.ToString() + ' ' + nh.ToString();
-
-            return newSourceRect;
+            return nx.ToString() + ' ' + ny.ToString() + ' ' + nw.ToString() + ' ' + nh.ToString();
         }
 
         public string genreateGUID()
